@@ -1,0 +1,720 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Input;
+using System.Windows.Media;
+using System.Windows.Media.Animation;
+using System.Windows.Media.Imaging;
+using SilverlightGadgetUtilities;
+using SilverlightGadgetUtilities.ws_gadget_new;
+using System.ServiceModel;
+using System.Text.RegularExpressions;
+using System.Windows.Browser;
+using System.Windows.Markup;
+
+
+namespace SilverlightGadgetFlyout
+{
+    public partial class Page : UserControl
+    {
+        //************ SEGUIR **************//
+        #region "Seguir"
+
+        /// <summary>
+        /// Permite inserir somente numeros no textbox
+        /// </summary>
+        /// <param name="sender"> Textbos do codigo nacional</param>
+        /// <param name="e">Tecla pressionada</param>
+        private void txtseguircodnac_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter does not return here. After submitting, it falls through to the filter below,
+            // where "Enter" fails the pattern, so the key is marked handled.
+            if (e.Key == Key.Enter)
+            {
+                // Exactly seven characters are required before anything is sent. Any other length
+                // only shows the message.
+                if (txtseguircodnac.Text.Length == 7) // Verifica se o tamanho do texto inserido na textbox é o pretendido, para chamar a função de inserção
+                {
+                    // Leading zeros are lost in the conversion, so "0123456" is sent as 123456.
+                    int codigo = Convert.ToInt32(txtseguircodnac.Text);
+
+                    // "S" asks the service to follow the product. The type is "U" when the único
+                    // box is checked and "R" otherwise.
+                    ChamaSetSeguir(codigo, "S", chkseguirunico.IsChecked == true ? "U" : "R");
+                    // The flag is set after the call has started. This works because the completed
+                    // event is raised on the UI thread after this handler returns. The completed
+                    // handler reads the flag to choose its message.
+                    SilverlightGadget.Settings["SEGUIRATIVO"] = "S";
+                }
+                else // Avisa o utilizador que o codigo nacional é inválido para producos com 7 digitos
+                {
+                    txtseguirfeedback.Text = "Código Nacional inválido";
+                }
+
+            }
+
+            // Tab leaves before the filter. Otherwise its name would fail the pattern and focus
+            // could not move out of the textbox.
+            if (e.Key == Key.Tab)
+            {
+                return;
+            }
+
+            string TempCharacter = "";
+
+            // Both platform key codes are mapped to a dot, so a dot from either key is checked
+            // against the same pattern as the digits.
+            if (e.PlatformKeyCode == 190 || e.PlatformKeyCode == 110)
+            {
+                TempCharacter = ".";
+            }
+            else
+            {
+                // Key names become the typed character by stripping "D" and "NumPad": D7 gives "7"
+                // and NumPad3 gives "3". Any other key keeps its name, such as "A" or "Enter".
+                // That name can never match the pattern below, so the key is rejected.
+                TempCharacter = e.Key.ToString().Replace("D", "").Replace("NumPad", "");
+            }
+
+            // The candidate text always puts the new character at the end, whatever the caret
+            // position or selection. The check is on that appended string, not on the exact text
+            // the textbox would end up with.
+            string s = (sender as TextBox).Text + TempCharacter;
+
+            // The pattern means one or more digits, at most one dot, then any digits. "123" and
+            // "12.5" pass, while ".5" and "1..2" are rejected.
+            Regex r = new Regex(@"^[0-9]+[.]?[0-9]*$", RegexOptions.IgnoreCase);
+
+            // Setting Handled to true keeps the key from reaching the textbox.
+            e.Handled = !r.IsMatch(s);
+        }
+
+        /// <summary>
+        /// Envia o codigo nacional inserido na textbox ao webservice
+        /// </summary>
+        /// <param name="sender"> Imagem</param>
+        /// <param name="e">Clique</param>
+        private void btnsendseguir_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            // Same rule as the Enter key: exactly seven characters, otherwise only the message is
+            // shown.
+            if (txtseguircodnac.Text.Length == 7)
+            {
+                int codigo = Convert.ToInt32(txtseguircodnac.Text);
+
+                ChamaSetSeguir(codigo, "S", chkseguirunico.IsChecked == true ? "U" : "R");
+                // Set after the call for the same reason as in the Enter path; the reply reads it
+                // to choose its message.
+                SilverlightGadget.Settings["SEGUIRATIVO"] = "S";
+            }
+            else
+            {
+                txtseguirfeedback.Text = "Código Nacional inválido";
+            }
+        }
+
+        /// <summary>
+        /// Chama a função do webservice SetProdutoASeguir passando o código nacional, o estado (ativar/desativar)
+        /// e o tipo (unico/recorrente)
+        /// </summary>
+        /// <param name="codigo_param">Codigo Nacional</param>
+        /// <param name="ativo_param">Ativar/desativar</param>
+        private void ChamaSetSeguir(int codigo_param, string ativo_param, string tipo_param)
+        {
+            // The busy indicator is cleared in Setseguir_SetProdutoASeguirCompleted.
+            BusySeguir.IsBusy = true;
+            // A new client is built for every call, so each request has its own subscriptions. A
+            // handler is never attached twice to the same client.
+            SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient serv = new SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient();
+            // 10 * 1000 ms gives a 10-second limit for each operation on this channel.
+            serv.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(10 * 1000);
+            serv.InnerChannel.Faulted += InnerChannel_Faulted;
+
+            serv.SetProdutoASeguirCompleted += Setseguir_SetProdutoASeguirCompleted;
+            // strlogin is sent first and identifies the user to the service, followed by the code,
+            // the state flag and the type.
+            serv.SetProdutoASeguirAsync(strlogin, codigo_param, ativo_param, tipo_param);
+        }
+
+        /// <summary>
+        /// Verifica se a inserção de produtos foi perfeita
+        /// </summary>
+        /// <param name="sender">Resultado da query SetProdutoASeguir</param>
+        /// <param name="e">Tratamento de resposta</param>
+        private void Setseguir_SetProdutoASeguirCompleted(object sender, SetProdutoASeguirCompletedEventArgs e)
+        {
+            // Reading e.Result rethrows the error when the call failed, so the lines below assume
+            // a reply arrived.
+            BusySeguir.IsBusy = false;
+            // VALOR 1 marks success. For any other value the service's DESCRICAO text is shown,
+            // and the code stays in the textbox so it can be corrected.
+            if (e.Result.VALOR == 1) // Se o valor given == 1 então chama novamente a função do webservice GetProdutoASeguir para mostrar a lista de produtos a seguir
+            {
+                // SEGUIRATIVO holds the flag of the last request started: "S" for insert, "N" for
+                // removal. With two requests in flight, both replies report the later one.
+                if (SilverlightGadget.Settings["SEGUIRATIVO"] == "S") // Verifica se foi ativado ou desativado o produto
+                {
+                    txtseguirfeedback.Text = "Produto inserido com sucesso";
+                }
+                else
+                {
+                    txtseguirfeedback.Text = "Produto eliminado com sucesso";
+                }
+
+                // Clearing the code and checking único resets the form to its default. Checking
+                // único also unchecks recorrente through chkseguirunico_Checked.
+                txtseguircodnac.Text = "";
+                chkseguirunico.IsChecked = true;
+
+
+                // The list is reloaded only after a successful change, so it shows what the server
+                // now holds.
+                ChamaGetSeguir();
+            }
+            else
+            {
+                txtseguirfeedback.Text = e.Result.DESCRICAO;
+            }
+        }
+
+        /// <summary>
+        /// Chama a função SetProdutoASeguir para desativar o produto escolhido pelo utilizador através da imagem de
+        /// "Apagar"
+        /// </summary>
+        /// <param name="sender">Clique da imagem "Apagar"</param>
+        /// <param name="e">Resposta</param>
+        private void imgapagaseguir_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            int codigo = 0;
+            // The image's Tag carries the national code of its row. A null Tag converts to 0.
+            codigo = Convert.ToInt32((sender as Image).Tag);
+
+            // "N" removes the product. The type comes from the checkboxes on the form, not from
+            // the row being removed.
+            ChamaSetSeguir(codigo, "N", chkseguirunico.IsChecked == true ? "U" : "R");
+            // Set to "N" so the reply shows the removal message.
+            SilverlightGadget.Settings["SEGUIRATIVO"] = "N";
+        }
+
+        /// <summary>
+        /// Esconde o grid seguir e mostra o grid inicial
+        /// </summary>
+        /// <param name="sender">Imagem para regressar ao grid inicial</param>
+        /// <param name="e">Resposta</param>
+        private void imgbackseguir_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            // Only one grid is shown at a time. Leaving this one collapses it and brings back
+            // gridhome.
+            gridseguir.Visibility = Visibility.Collapsed;
+            gridhome.Visibility = Visibility.Visible;
+        }
+
+        /// <summary>
+        /// Quando uma checkbox é selecionado desativa a outra, ou seja só é possivel inserir um produto de cada vez e se 
+        /// não for unico já é automaticamente recorrente
+        /// </summary>
+        /// <param name="sender">Choice da checkbox</param>
+        /// <param name="e">Resposta</param>
+        private void chkseguirunico_Checked(object sender, RoutedEventArgs e)
+        {
+            // Checking one box unchecks the other, whose Unchecked handler checks this one again.
+            // Since it is already checked, no further event fires and the chain stops. Example:
+            // checking recorrente unchecks único, and único's handler re-checks recorrente, which
+            // is already checked.
+            chkseguirrecorrente.IsChecked = false;
+        }
+
+        /// <summary>
+        /// Quando uma checkbox é selecionado desativa a outra, ou seja só é possivel inserir um produto de cada vez e se 
+        /// não for unico já é automaticamente recorrente
+        /// </summary>
+        /// <param name="sender">Choice da checkbox</param>
+        /// <param name="e">Resposta</param>
+        private void chkseguirrecorrente_Checked(object sender, RoutedEventArgs e)
+        {
+            chkseguirunico.IsChecked = false;
+        }
+
+        /// <summary>
+        /// Quando uma checkbox é deselecionado ativa a outra checkbox
+        /// </summary>
+        /// <param name="sender">Choice da checkbox</param>
+        /// <param name="e">Resposta</param>
+        private void chkseguirunico_Unchecked(object sender, RoutedEventArgs e)
+        {
+            // Unchecking a box checks the other, so a click can never leave both unchecked.
+            chkseguirrecorrente.IsChecked = true;
+        }
+
+
+        private void chkseguirrecorrente_Unchecked(object sender, RoutedEventArgs e)
+        {
+            chkseguirunico.IsChecked = true;
+        }
+
+
+        #endregion
+
+        //******* ATUALIZAR*********//
+
+        /// <summary>
+        /// Faz a transição para o grid atualizar e chama a função Versao do webservice para obter o numero da versão
+        /// da gadget que está no servidor
+        /// </summary>
+        /// <param name="sender">Clique no botão "Atualizar"</param>
+        /// <param name="e">Resposta</param>
+        private void BtnAtualizar_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            gridhome.Visibility = Visibility.Collapsed;
+            gridatualizar.Visibility = Visibility.Visible;
+            // The busy indicator is cleared in Versao_versionCompleted, and only when VALOR is 1.
+            // Any other value leaves it showing.
+            BusyAtualizar.IsBusy = true;
+            SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient serv = new SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient();
+            // Same 10-second operation limit as the other service calls.
+            serv.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(10 * 1000);
+            serv.InnerChannel.Faulted += InnerChannel_Faulted;
+
+            serv.versionCompleted += Versao_versionCompleted;
+            serv.versionAsync();
+        }
+
+        /// <summary>
+        /// Imagem para o utilizador se pretender atualizar a Gadget pede confirmação através de aviso
+        /// </summary>
+        /// <param name="sender">Clique no botão "Atualizar"</param>
+        /// <param name="e">Resposta</param>
+        private void imgatualizar_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+
+            // Updating closes the gadget, so the user confirms first. Cancel leaves the gadget and
+            // the panel as they are.
+            if (MessageBox.Show("A Gadget vai ser encerrada. Confirma que deseja actualizar?", "Aviso", MessageBoxButton.OKCancel) == MessageBoxResult.OK)
+            {
+                // The package opens in a separate browser window first. Close is the last step
+                // because the gadget ends there.
+                HtmlPage.Window.Navigate(new Uri("http://www.gadgetvendor.example/gadget/PharmaGadget.gadget"), "_blank");
+                SilverlightGadget.Close();
+            }
+        }
+
+        /// <summary>
+        /// Compara a versão da Gadget no servidor com a instalada para ver se é possivel atualizar ou nao
+        /// </summary>
+        /// <param name="sender">Resultado da query Versao</param>
+        /// <param name="e">Tratamento de resultado</param>
+        private void Versao_versionCompleted(object sender, versionCompletedEventArgs e)
+        {
+            // VALOR is read from e.OutPut, not from e.Result. Only a value of 1 updates the panel.
+            if (e.OutPut.VALOR == 1)
+            {
+                BusyAtualizar.IsBusy = false;
+
+                versaorecente.Text = e.Result;
+                versaoinstalada.Text = SilverlightGadget.Settings["VERSION"];
+
+                // Versions compare as plain integers once the dots are removed. "1.2.3" becomes
+                // 123 and "1.2.4" becomes 124, so 1.2.4 counts as newer. This holds only while
+                // both strings share the same layout of parts and digit counts.
+                int version = Convert.ToInt32(e.Result.Replace(".", ""));
+                // VERSION must exist in the settings and hold only digits and dots, or the
+                // conversion throws.
+                int versionsettings = Convert.ToInt32(SilverlightGadget.Settings["VERSION"].Replace(".", ""));
+
+                // Only a strictly higher server number shows the update image. An equal or lower
+                // number hides it.
+                if (version > versionsettings)
+                {
+                    existenovaversao.Text = "Existe uma nova versão. Atualize agora a sua gadget e aproveite as melhorias mais recentes.";
+
+                    imgatualizar.Visibility = Visibility.Visible;
+                }
+                else
+                {
+                    BusyAtualizar.IsBusy = false;
+                    existenovaversao.Text = "Já tem a versão mais atualizada.";
+
+                    imgatualizar.Visibility = Visibility.Collapsed;
+                }
+
+            }
+
+        }
+
+        /// <summary>
+        /// Volta do grid atualizar para o grid de inicio
+        /// </summary>
+        /// <param name="sender">Imagem de voltar ao grid inicial</param>
+        /// <param name="e"> Resposta</param>
+        private void imgbackatualizar_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            gridatualizar.Visibility = Visibility.Collapsed;
+            gridhome.Visibility = Visibility.Visible;
+
+        }
+
+        //************** MOUSES LEAVE e ENTER ****************//
+
+
+        private void btnsendutente_MouseLeave(object sender, MouseEventArgs e)
+        {
+            // Each pair of hover handlers swaps the same image. Enter loads the highlighted file
+            // and Leave restores the resting one. Relative paths resolve inside the application
+            // package, and a new BitmapImage is created on every event.
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cinzento.jpg", UriKind.Relative));
+            btnsendutente.Source = mouse_leave;
+        }
+
+        /// <summary>
+        /// Must name the same image control as its Leave partner, or the highlight would stay on
+        /// after the pointer leaves.
+        /// </summary>
+        private void btnsendutente_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cor.jpg", UriKind.Relative));
+            btnsendutente.Source = mouse_leave;
+        }
+        private void btnsendseguir_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cor.jpg", UriKind.Relative));
+            btnsendseguir.Source = mouse_leave;
+        }
+        private void btnsendseguir_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cinzento.jpg", UriKind.Relative));
+            btnsendseguir.Source = mouse_leave;
+        }
+        private void imgbackatualizar_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgbackatualizar.Source = mouse_leave;
+        }
+        private void imgbackatualizar_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgbackatualizar.Source = mouse_leave;
+        }
+        private void imgbackutente_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgbackutente.Source = mouse_leave;
+        }
+        private void imgbackutente_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgbackutente.Source = mouse_leave;
+        }
+        private void imgbackseguir_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgbackseguir.Source = mouse_leave;
+        }
+        private void imgbackseguir_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgbackseguir.Source = mouse_leave;
+        }
+        private void imgbackbonus_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgbackbonus.Source = mouse_leave;
+        }
+        private void imgbackbonus_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgbackbonus.Source = mouse_leave;
+        }
+        private void imgbackhome_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/fechar_cor.png", UriKind.Relative));
+            imgbackhome.Source = mouse_leave;
+        }
+        private void imgbackhome_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/fechar_cinzento.png", UriKind.Relative));
+            imgbackhome.Source = mouse_leave;
+        }
+        private void imgbackpub_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/fechar_cinzento.png", UriKind.Relative));
+            imgbackpub.Source = mouse_leave;
+        }
+
+        private void imgbackpub_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/fechar_cor.png", UriKind.Relative));
+            imgbackpub.Source = mouse_leave;
+        }
+        private void imgback4_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgback4.Source = mouse_leave;
+        }
+        private void imgback4_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgback4.Source = mouse_leave;
+        }
+        private void imgsend_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_encomenda_amarelo.png", UriKind.Relative));
+            imgsend.Source = mouse_leave;
+        }
+        private void imgsend_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_encomenda.png", UriKind.Relative));
+            imgsend.Source = mouse_leave;
+        }
+        private void imgdelete_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/apagar_encomenda_amarelo.png", UriKind.Relative));
+            imgdelete.Source = mouse_leave;
+        }
+        private void imgdelete_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/apagar_encomenda.png", UriKind.Relative));
+            imgdelete.Source = mouse_leave;
+        }
+        private void img_back_search_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_pesquisa_amarelo.png", UriKind.Relative));
+            img_back_search.Source = mouse_leave;
+        }
+        private void img_back_search_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_pesquisa.png", UriKind.Relative));
+            img_back_search.Source = mouse_leave;
+        }
+        private void img_back_bi_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_pesquisa_amarelo.png", UriKind.Relative));
+            img_back_bi.Source = mouse_leave;
+        }
+        private void img_back_bi_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_pesquisa.png", UriKind.Relative));
+            img_back_bi.Source = mouse_leave;
+        }
+        private void imgback_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgback.Source = mouse_leave;
+        }
+        private void imgback_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgback.Source = mouse_leave;
+        }
+        private void btnprocura_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
+            btnprocura.Source = mouse_leave;
+        }
+        private void btnprocura_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
+            btnprocura.Source = mouse_leave;
+        }
+        private void imgsearchbonus_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
+            imgsearchbonus.Source = mouse_leave;
+        }
+        private void imgsearchbonus_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
+            imgsearchbonus.Source = mouse_leave;
+        }
+        private void imgsearchcampanhas_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
+            imgsearchcampanhas.Source = mouse_leave;
+        }
+        private void imgsearchcampanhas_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
+            imgsearchcampanhas.Source = mouse_leave;
+        }
+        private void addtocart_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/juntar_cor.jpg", UriKind.Relative));
+            addtocart.Source = mouse_leave;
+        }
+        private void addtocart_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/juntar_cinzento.jpg", UriKind.Relative));
+            addtocart.Source = mouse_leave;
+        }
+        private void addbonustocart_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/juntar_cor.jpg", UriKind.Relative));
+            addbonustocart.Source = mouse_leave;
+        }
+        private void addbonustocart_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/juntar_cinzento.jpg", UriKind.Relative));
+            addbonustocart.Source = mouse_leave;
+        }
+        private void imgback2_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgback2.Source = mouse_leave;
+        }
+        private void imgback2_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgback2.Source = mouse_leave;
+        }
+        private void imgpdfsave_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/savepdf_hover.png", UriKind.Relative));
+            imgpdfsave.Source = mouse_leave;
+        }
+        private void imgpdfsave_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/savepdf.png", UriKind.Relative));
+            imgpdfsave.Source = mouse_leave;
+        }
+        private void imgpdf_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/arquivar_documento_verde.png", UriKind.Relative));
+            imgpdf.Source = mouse_leave;
+        }
+        private void imgpdf_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/arquivar_documento_vermelho.png", UriKind.Relative));
+            imgpdf.Source = mouse_leave;
+        }
+        private void backinfo_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            backinfo.Source = mouse_leave;
+        }
+        private void backinfo_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            backinfo.Source = mouse_leave;
+        }
+        private void btnprocurafact_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
+            btnprocurafact.Source = mouse_leave;
+        }
+        private void btnprocurafact_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
+            btnprocurafact.Source = mouse_leave;
+        }
+        private void btnprocurarecolhas_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
+            btnprocurarecolhas.Source = mouse_leave;
+        }
+        private void btnprocurarecolhas_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
+            btnprocurarecolhas.Source = mouse_leave;
+        }
+        private void btnreturnrecolhas_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            btnreturnrecolhas.Source = mouse_leave;
+        }
+        private void btnreturnrecolhas_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            btnreturnrecolhas.Source = mouse_leave;
+        }
+        private void btnsendrecolha_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cor.jpg", UriKind.Relative));
+            btnsendrecolha.Source = mouse_leave;
+        }
+        private void btnsendrecolha_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cinzento.jpg", UriKind.Relative));
+            btnsendrecolha.Source = mouse_leave;
+        }
+        private void btnseerecolhas_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/consultarhistorico_cor.png", UriKind.Relative));
+            btnseerecolhas.Source = mouse_leave;
+        }
+        private void btnseerecolhas_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/consultarhistorico.png", UriKind.Relative));
+            btnseerecolhas.Source = mouse_leave;
+        }
+        private void imgbackinforec_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgbackinforec.Source = mouse_leave;
+        }
+        private void imgbackinforec_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgbackinforec.Source = mouse_leave;
+        }
+        private void btnprocuraalerts_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
+            btnprocuraalerts.Source = mouse_leave;
+        }
+        private void btnprocuraalerts_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
+            btnprocuraalerts.Source = mouse_leave;
+        }
+        private void btnreturnalerts_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            btnreturnalerts.Source = mouse_leave;
+        }
+        private void btnreturnalerts_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            btnreturnalerts.Source = mouse_leave;
+        }
+        private void imgbackinfo_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgbackinfo.Source = mouse_leave;
+        }
+        private void imgbackinfo_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgbackinfo.Source = mouse_leave;
+        }
+        private void btnseealerts_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/consultarhistorico_cor.png", UriKind.Relative));
+            btnseealerts.Source = mouse_leave;
+        }
+        private void btnseealerts_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/consultarhistorico.png", UriKind.Relative));
+            btnseealerts.Source = mouse_leave;
+        }
+        private void imgbackinfofar_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgbackinfofar.Source = mouse_leave;
+        }
+        private void imgbackinfofar_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgbackinfofar.Source = mouse_leave;
+        }
+        private void imgbacknotificacoes_MouseEnter(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
+            imgbacknotificacoes.Source = mouse_leave;
+        }
+        private void imgbacknotificacoes_MouseLeave(object sender, MouseEventArgs e)
+        {
+            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
+            imgbacknotificacoes.Source = mouse_leave;
+        }
+    }
+}

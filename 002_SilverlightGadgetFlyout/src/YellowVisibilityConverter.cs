@@ -1,0 +1,38 @@
+using System;
+using System.Windows;
+using System.Windows.Data;
+using System.Globalization;
+
+
+namespace SilverlightGadgetFlyout
+{
+    /// <summary>
+    /// Visible only for the exact text "A CONFIRMAR"; a null value throws because ToString is
+    /// called without a check.
+    /// </summary>
+    public class YellowVisibilityConverter : IValueConverter
+    {
+        #region IValueConverter Members
+
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) 
+        {
+            bool isVisible = false;
+            if (value.ToString() == "A CONFIRMAR")
+            {
+                isVisible = true;              
+            }
+            else {
+                isVisible = false;
+            }
+            return isVisible ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            // ConvertBack returns a bool, not the status text.
+            return ((Visibility)value == Visibility.Visible) ? true : false;
+        }
+
+        #endregion
+    }
+}
