@@ -6,7 +6,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="MotivosRecolha", Namespace="http://www.outsystems.com")]
-    public class MotivosRecolha : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class MotivosRecolha : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int MOTIVO_IDField;
         
@@ -52,7 +52,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LinhaCampanha", Namespace="http://www.outsystems.com")]
-    public class LinhaCampanha : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class LinhaCampanha : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int ProdIdField;
         
@@ -143,7 +143,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PRODUCT_BONUS", Namespace="http://www.outsystems.com")]
-    public class PRODUCT_BONUS : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class PRODUCT_BONUS : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ORDEMField;
         
@@ -384,7 +384,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EVENTOCLIENTEUTENTE", Namespace="http://www.outsystems.com")]
-    public class EVENTOCLIENTEUTENTE : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class EVENTOCLIENTEUTENTE : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string DIAField;
         
@@ -580,7 +580,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EVENTOS_UTENTE_EXISTENTES", Namespace="http://www.outsystems.com")]
-    public class EVENTOS_UTENTE_EXISTENTES : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class EVENTOS_UTENTE_EXISTENTES : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ID_REGISTOField;
         
@@ -776,7 +776,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="InfoClient", Namespace="http://www.outsystems.com")]
-    public class InfoClient : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class InfoClient : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int CodCliField;
         
@@ -822,7 +822,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="RESUME", Namespace="http://www.outsystems.com")]
-    public class RESUME : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class RESUME : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string CLASSE_RESUField;
         
@@ -1003,7 +1003,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CampaignStr", Namespace="http://www.outsystems.com")]
-    public class CampaignStr : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class CampaignStr : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int IdField;
         

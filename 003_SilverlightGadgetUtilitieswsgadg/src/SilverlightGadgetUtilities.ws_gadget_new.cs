@@ -87,34 +87,34 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class ORDER_LINES : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private string CODArtigoField;
+        private int CODArtigoField;
 
-        private string QuantidadeField;
+        private decimal QuantidadeField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string CODArtigo {
+        public int NACIONAL_CODE {
             get {
                 return this.CODArtigoField;
             }
             set {
-                if ((object.ReferenceEquals(this.CODArtigoField, value) != true)) {
+                if ((this.CODArtigoField.Equals(value) != true)) {
                     this.CODArtigoField = value;
-                    this.RaisePropertyChanged("CODArtigo");
+                    this.RaisePropertyChanged("NACIONAL_CODE");
                 }
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string Quantidade {
+        public decimal QTY {
             get {
                 return this.QuantidadeField;
             }
             set {
-                if ((object.ReferenceEquals(this.QuantidadeField, value) != true)) {
+                if ((this.QuantidadeField.Equals(value) != true)) {
                     this.QuantidadeField = value;
-                    this.RaisePropertyChanged("Quantidade");
+                    this.RaisePropertyChanged("QTY");
                 }
             }
         }
@@ -135,34 +135,34 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class RESULTADO_WS : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private string CodigoField;
+        private int CodigoField;
 
         private string DescricaoField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string Codigo {
+        public int VALOR {
             get {
                 return this.CodigoField;
             }
             set {
-                if ((object.ReferenceEquals(this.CodigoField, value) != true)) {
+                if ((this.CodigoField.Equals(value) != true)) {
                     this.CodigoField = value;
-                    this.RaisePropertyChanged("Codigo");
+                    this.RaisePropertyChanged("VALOR");
                 }
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string Descricao {
+        public string DESCRICAO {
             get {
                 return this.DescricaoField;
             }
             set {
                 if ((object.ReferenceEquals(this.DescricaoField, value) != true)) {
                     this.DescricaoField = value;
-                    this.RaisePropertyChanged("Descricao");
+                    this.RaisePropertyChanged("DESCRICAO");
                 }
             }
         }
@@ -418,9 +418,6 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     }
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class MotivosRecolha : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string T_MOTIVOField;
@@ -502,21 +499,9 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
                 }
             }
         }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class LinhaCampanha : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int CampaingLine_UIDField;
@@ -580,15 +565,6 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
                     this.ResultadoField = value;
                     this.RaisePropertyChanged("Resultado");
                 }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -785,14 +761,14 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
-        public string MOTIVO {
+        public string Motivo {
             get {
                 return this.MOTIVOField;
             }
             set {
                 if ((object.ReferenceEquals(this.MOTIVOField, value) != true)) {
                     this.MOTIVOField = value;
-                    this.RaisePropertyChanged("MOTIVO");
+                    this.RaisePropertyChanged("Motivo");
                 }
             }
         }
@@ -850,9 +826,6 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     }
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class PRODUCT_BONUS : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string ArticleCodeField;
@@ -966,15 +939,6 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
                 }
             }
         }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     /// <remarks/>
@@ -1042,9 +1006,6 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     }
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class EVENTOCLIENTEUTENTE : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string T_EVENTOField;
@@ -1142,21 +1103,9 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
                 }
             }
         }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class EVENTOS_UTENTE_EXISTENTES : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string CLIENTEField;
@@ -1302,21 +1251,9 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
                 }
             }
         }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class InfoClient : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string UTENTEField;
@@ -1574,21 +1511,9 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
                 }
             }
         }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class RESUME : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string CUSTOField;
@@ -1670,21 +1595,9 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
                 }
             }
         }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class CampaignStr : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string CAMPAIGN_IDField;
@@ -1700,15 +1613,6 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
                     this.CAMPAIGN_IDField = value;
                     this.RaisePropertyChanged("CAMPAIGN_ID");
                 }
-            }
-        }
-
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -2,8 +2,6 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ws_sidebargadgetssl_newSoapClient : System.ServiceModel.ClientBase<ws_sidebargadgetssl_newSoap>, ws_sidebargadgetssl_newSoap {
         /// <remarks/>
         public void GetProdutosBIAsync(LOGIN_STRUCTURE LoginCredential, string ProdId, object userState) {

@@ -1,6 +1,4 @@
 namespace SilverlightGadgetUtilities.ws_gadget_new {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ws_sidebargadgetssl_newSoapClient : System.ServiceModel.ClientBase<ws_sidebargadgetssl_newSoap>, ws_sidebargadgetssl_newSoap {
         
         public void getPdfResumeAsync(string NResume, LOGIN_STRUCTURE LoginCredential, object userState) {

@@ -276,19 +276,20 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
         
-        public ws_sidebargadgetssl_newSoapClient() {
+        public ws_sidebargadgetssl_newSoapClient() : 
+                base(ClientConfig.Binding(null), ClientConfig.Address(null)) {
         }
         
         public ws_sidebargadgetssl_newSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base(ClientConfig.Binding(endpointConfigurationName), ClientConfig.Address(endpointConfigurationName)) {
         }
         
         public ws_sidebargadgetssl_newSoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(ClientConfig.Binding(endpointConfigurationName), new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public ws_sidebargadgetssl_newSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(ClientConfig.Binding(endpointConfigurationName), remoteAddress) {
         }
         
         public ws_sidebargadgetssl_newSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
