@@ -8,7 +8,6 @@ using System.Windows.Browser;
 using System.Windows.Threading;
 using SilverlightGadgetUtilities.ws_gadget_new;
 using SilverlightGadgetUtilities;
-using System.Windows.Media.Effects;
 using System.ServiceModel;
 
 namespace SilverlightGadgetFlyout

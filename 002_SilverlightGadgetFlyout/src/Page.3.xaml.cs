@@ -17,10 +17,9 @@ using System.Windows.Browser;
 using System.Runtime.InteropServices;
 
 
-using System.Windows.Automation.Peers;
-using System.Windows.Automation.Provider;
 
 using SilverlightGadgetUtilities;
+using ws_gadget_new = SilverlightGadgetUtilities.ws_gadget_new;
 
 namespace SilverlightGadgetFlyout
 {

@@ -9,10 +9,7 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using System.ServiceModel;
 using SilverlightGadgetUtilities;
-using System.Windows.Controls.DataVisualization.Charting;
-using System.Windows.Controls.DataVisualization.Effects;
 using System.Windows.Resources;
-using Petzold.Media2D;
 using SilverlightGadgetUtilities.ws_gadget_new;
 
 namespace SilverlightGadgetFlyout

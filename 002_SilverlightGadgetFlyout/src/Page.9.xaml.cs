@@ -3,19 +3,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using SilverlightGadgetFlyout.Pages;
-using System.Windows.Messaging;
-using SilverlightGadgetUtilities.gadget.ws_gadget_st;
 using System.Windows.Browser;
-using SilverlightGadgetUtilities.extensions;
 using System.Collections.ObjectModel;
 using SilverlightGadgetUtilities;
-using SilverlightGadgetFlyout.Components;
-using System.Windows.Controls.DataVisualization.Charting;
 using SilverlightGadgetUtilities.ws_gadget_new;
-using SilverlightGadgetFlyout.PaymentPages;
-using System.Windows.Controls.DataVisualization.Charting.Primitives;
-using System.Windows.Controls.DataVisualization;
 
 namespace SilverlightGadgetFlyout
 {

@@ -8,12 +8,9 @@ using System.IO.IsolatedStorage;
 using System.ServiceModel.Channels;
 using SilverlightGadgetUtilities;
 using System.Windows.Browser;
-using System.Windows.Controls.Data;
 using SilverlightGadgetUtilities.ws_gadget_new;
 using System.Collections.ObjectModel;
 using System.Windows.Threading;
-using SilverlightGadgetFlyout.em_dev_ws_gadget;
-using SilverlightGadgetUtilities.com.obvobex.IDGenerator;
 
 namespace SilverlightGadgetFlyout
 {
@@ -60,7 +57,7 @@ namespace SilverlightGadgetFlyout
             // Credentials come from the gadget settings and are sent with the route and document
             // requests below; a missing key here affects every menu.
             strlogin.USER = SilverlightGadget.Settings["USER"];
-            strlogin.PASS = SilverlightGadget.Settings["PASS"];
+            strlogin.PASSWORD = SilverlightGadget.Settings["PASS"];
 
             // Each menu makes exactly one panel visible; any other MENU value shows none and
             // starts no request.

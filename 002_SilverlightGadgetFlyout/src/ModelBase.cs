@@ -1,0 +1,19 @@
+// Replacement for the missing base of the view models in Page.9.xaml.cs, written from their FirePropertyChanged calls.
+using System.ComponentModel;
+
+namespace SilverlightGadgetFlyout
+{
+    public class ModelBase : INotifyPropertyChanged
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void FirePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+            {
+                handler(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
