@@ -1,0 +1,336 @@
+// Stand-in for the user's mouse and keyboard on a plug-in's elements, and what the user sees of them (for the Sidebar stand-in).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Calendar = System.Windows.Controls.Calendar;
+using System.Linq;
+using System.Text;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Input;
+using System.Windows.Media.Imaging;
+
+namespace Silverlight.Hosting
+{
+    public static class UserInput
+    {
+        // By x:Name, the page's own names first, then inside item templates; with row, inside that row of a list.
+        public static FrameworkElement Find(UIElement root, string name, int? row = null)
+        {
+            if (row == null)
+            {
+                FrameworkElement top = root as FrameworkElement;
+                return (top == null ? null : top.FindName(name) as FrameworkElement) ?? Tree(root).OfType<FrameworkElement>().FirstOrDefault(e => e.name == name);
+            }
+            foreach (UIElement list in Tree(root))
+            {
+                IList<FrameworkElement> rows = Rows(list);
+                if (rows != null && row.Value >= 0 && row.Value < rows.Count)
+                {
+                    FrameworkElement found = Tree(rows[row.Value]).OfType<FrameworkElement>().FirstOrDefault(e => e.name == name);
+                    if (found != null)
+                    {
+                        return found;
+                    }
+                }
+            }
+            return null;
+        }
+
+        public static void Click(FrameworkElement element)
+        {
+            Reachable(element);
+            FocusAt(element);
+            element.Raise("MouseEnter", new MouseEventArgs());
+            element.Raise("MouseLeftButtonDown", new MouseButtonEventArgs());
+            element.Raise("MouseLeftButtonUp", new MouseButtonEventArgs());
+            ButtonBase button = element as ButtonBase;
+            if (button != null)
+            {
+                button.OnClick();
+            }
+            element.Raise("MouseLeave", new MouseEventArgs());
+        }
+
+        public static void Type(FrameworkElement element, string text)
+        {
+            Reachable(element);
+            TextBox box = element as TextBox;
+            PasswordBox password = element as PasswordBox;
+            if ((box == null || box.IsReadOnly) && password == null)
+            {
+                throw new InvalidOperationException(Label(element) + " does not take typing.");
+            }
+            FocusAt(element);
+            if (box != null)
+            {
+                box.Text = text;
+            }
+            else
+            {
+                password.Password = text;
+            }
+        }
+
+        public static void Key(FrameworkElement element, Key key)
+        {
+            Reachable(element);
+            FocusAt(element);
+            int code = key >= System.Windows.Input.Key.D0 && key <= System.Windows.Input.Key.D9 ? 48 + key - System.Windows.Input.Key.D0
+                : key >= System.Windows.Input.Key.A && key <= System.Windows.Input.Key.Z ? 65 + key - System.Windows.Input.Key.A
+                : key >= System.Windows.Input.Key.NumPad0 && key <= System.Windows.Input.Key.Divide ? 96 + key - System.Windows.Input.Key.NumPad0
+                : key == System.Windows.Input.Key.Enter ? 13 : key == System.Windows.Input.Key.Back ? 8 : key == System.Windows.Input.Key.Tab ? 9
+                : key == System.Windows.Input.Key.Delete ? 46 : key == System.Windows.Input.Key.Escape ? 27 : key == System.Windows.Input.Key.Space ? 32 : 0;
+            UIElement target = Control.focused ?? element;
+            target.Raise("KeyDown", new KeyEventArgs { Key = key, PlatformKeyCode = code });
+            target.Raise("KeyUp", new KeyEventArgs { Key = key, PlatformKeyCode = code });
+        }
+
+        public static void Check(FrameworkElement element, bool isChecked)
+        {
+            ToggleButton toggle = element as ToggleButton;
+            if (toggle == null)
+            {
+                throw new InvalidOperationException(Label(element) + " cannot be checked.");
+            }
+            if (toggle.IsChecked != isChecked)
+            {
+                Click(element);
+            }
+        }
+
+        // A list item by its shown text or index; a date (yyyy-mm-dd) on a DatePicker or Calendar.
+        public static void Select(FrameworkElement element, string item)
+        {
+            Reachable(element);
+            DatePicker picker = element as DatePicker;
+            Calendar calendar = element as Calendar;
+            if (picker != null || calendar != null)
+            {
+                DateTime date = DateTime.ParseExact(item, "yyyy-MM-dd", CultureInfo.InvariantCulture);
+                FocusAt(element);
+                if (picker != null)
+                {
+                    picker.SelectedDate = date;
+                }
+                else
+                {
+                    calendar.SelectedDate = date;
+                }
+                return;
+            }
+            IList<FrameworkElement> rows = Rows(element);
+            if (rows == null)
+            {
+                throw new InvalidOperationException(Label(element) + " is not a list.");
+            }
+            int index = rows.ToList().FindIndex(r => string.Equals(RowText(r), item, StringComparison.OrdinalIgnoreCase));
+            if (index < 0 && (!int.TryParse(item, out index) || index < 0 || index >= rows.Count))
+            {
+                throw new InvalidOperationException(Label(element) + " has no item " + item + ".");
+            }
+            FocusAt(element);
+            if (element is DataGrid)
+            {
+                ((DataGrid)element).SelectedIndex = index;
+            }
+            else
+            {
+                ((Selector)element).SelectedIndex = index;
+            }
+        }
+
+        // Each visible named element, `name [Type]: text`, with the rows of its lists under it.
+        public static string Describe(UIElement root)
+        {
+            StringBuilder sb = new StringBuilder();
+            Describe(root, sb);
+            return sb.ToString();
+        }
+
+        private static void Describe(UIElement el, StringBuilder sb)
+        {
+            if (el.Visibility != Visibility.Visible)
+            {
+                return;
+            }
+            FrameworkElement fe = el as FrameworkElement;
+            if (fe != null && fe.name != null)
+            {
+                string text = Own(el, false) ?? "";
+                Control c = el as Control;
+                text = c != null && !c.IsEnabled ? (text + " (disabled)").Trim() : text;
+                sb.Append(fe.name).Append(" [").Append(el.GetType().Name).Append(']').Append(text == "" ? "" : ": " + text).AppendLine();
+            }
+            IList<FrameworkElement> rows = Rows(el);
+            if (rows != null)
+            {
+                for (int i = 0; i < rows.Count; i++)
+                {
+                    sb.Append("  [").Append(i).Append("] ").Append(RowText(rows[i])).AppendLine();
+                }
+                return;
+            }
+            foreach (UIElement kid in Kids(el))
+            {
+                Describe(kid, sb);
+            }
+        }
+
+        private static IEnumerable<UIElement> Kids(UIElement el)
+        {
+            TabItem tab = el as TabItem;
+            return tab != null && !tab.IsSelected ? Enumerable.Empty<UIElement>() : el.LogicalKids();
+        }
+
+        private static IEnumerable<UIElement> Tree(UIElement el)
+        {
+            yield return el;
+            foreach (UIElement kid in el.LogicalKids())
+            {
+                foreach (UIElement d in Tree(kid))
+                {
+                    yield return d;
+                }
+            }
+        }
+
+        // The elements of a list's items (a DataGrid's rows), or null for an element that is not a list.
+        private static IList<FrameworkElement> Rows(UIElement el)
+        {
+            DataGrid grid = el as DataGrid;
+            if (grid != null)
+            {
+                return grid.Rows.Cast<FrameworkElement>().ToList();
+            }
+            ItemsControl items = el as ItemsControl;
+            return items == null || items is TabControl ? null : items.Containers;
+        }
+
+        private static string RowText(FrameworkElement row)
+        {
+            DataGridRow r = row as DataGridRow;
+            if (r == null)
+            {
+                return Text(row);
+            }
+            DataGrid grid = r.parent as DataGrid;
+            return string.Join(" | ", r.Cells.Where((c, i) => grid == null || i >= grid.Columns.Count || grid.Columns[i].Visibility == Visibility.Visible).Select(Text));
+        }
+
+        // What a person reads on an element: its text, content, state or selection; for a panel, its children's.
+        private static string Text(UIElement el)
+        {
+            if (el.Visibility != Visibility.Visible)
+            {
+                return "";
+            }
+            string text = Own(el, true);
+            if (text == null)
+            {
+                text = string.Join(" ", Kids(el).Select(Text).Where(t => t != ""));
+            }
+            Control c = el as Control;
+            return c != null && !c.IsEnabled ? (text + " (disabled)").Trim() : text;
+        }
+
+        // With whole false, an element's children are left out (they get their own lines).
+        private static string Own(UIElement el, bool whole)
+        {
+            if (el is TextBlock)
+            {
+                return ((TextBlock)el).Text;
+            }
+            if (el is TextBox)
+            {
+                return ((TextBox)el).Text;
+            }
+            if (el is PasswordBox)
+            {
+                return new string('*', ((PasswordBox)el).Password.Length);
+            }
+            if (el is Image)
+            {
+                BitmapImage b = ((Image)el).Source as BitmapImage;
+                return b == null ? "" : b.UriSource == null ? "(image)" : b.UriSource.OriginalString.Substring(b.UriSource.OriginalString.LastIndexOf('/') + 1);
+            }
+            if (el is ToggleButton)
+            {
+                ToggleButton t = (ToggleButton)el;
+                return ((t.IsChecked == true ? "[x] " : "[ ] ") + Content(t.Content)).Trim();
+            }
+            if (el is BusyIndicator && ((BusyIndicator)el).IsBusy)
+            {
+                return ("(busy " + Content(((BusyIndicator)el).BusyContent)).Trim() + ")";
+            }
+            if (el is TabItem)
+            {
+                return Content(((TabItem)el).Header);
+            }
+            if (el is ContentControl && !(el is BusyIndicator) && (whole || !(((ContentControl)el).Content is UIElement)))
+            {
+                return Content(((ContentControl)el).Content);
+            }
+            if (el is DatePicker)
+            {
+                DateTime? d = ((DatePicker)el).SelectedDate;
+                return d == null ? "" : d.Value.ToString("yyyy-MM-dd");
+            }
+            if (el is Calendar)
+            {
+                DateTime? d = ((Calendar)el).SelectedDate;
+                return d == null ? "" : d.Value.ToString("yyyy-MM-dd");
+            }
+            if (el is TimePicker)
+            {
+                DateTime? d = ((TimePicker)el).Value;
+                return d == null ? "" : d.Value.ToString("HH:mm");
+            }
+            if (el is Selector)
+            {
+                Selector s = (Selector)el;
+                return s is TabControl || s.SelectedIndex < 0 ? null : RowText(s.Containers[s.SelectedIndex]);
+            }
+            return null;
+        }
+
+        private static string Content(object content)
+        {
+            UIElement el = content as UIElement;
+            return el != null ? Text(el) : content == null ? "" : content.ToString();
+        }
+
+        private static string Label(FrameworkElement element)
+        {
+            return (element.name ?? "") + " [" + element.GetType().Name + "]";
+        }
+
+        // A person can only reach a visible, enabled element that takes the mouse.
+        private static void Reachable(FrameworkElement element)
+        {
+            for (UIElement el = element; el != null; el = el.parent)
+            {
+                Control c = el as Control;
+                if (el.Visibility != Visibility.Visible || !el.IsHitTestVisible || (c != null && !c.IsEnabled) || (el is TabItem == false && el.parent is TabItem && !((TabItem)el.parent).IsSelected))
+                {
+                    throw new InvalidOperationException(Label(element) + " is hidden or disabled.");
+                }
+            }
+        }
+
+        // Focus goes to the nearest control that can hold it (a page itself does not).
+        private static void FocusAt(FrameworkElement element)
+        {
+            for (UIElement el = element; el != null; el = el.parent)
+            {
+                Control c = el as Control;
+                if (c != null && !(c is UserControl))
+                {
+                    c.Focus();
+                    return;
+                }
+            }
+        }
+    }
+}
