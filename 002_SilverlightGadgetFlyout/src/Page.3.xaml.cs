@@ -4,13 +4,10 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Input;
 using System.IO.IsolatedStorage;
-using System.Windows.Resources;
 using System.IO;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.ServiceModel;
-using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Shapes;
 using System.Windows.Browser;
 

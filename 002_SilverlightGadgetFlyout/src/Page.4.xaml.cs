@@ -4,12 +4,10 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using System.ServiceModel;
 using SilverlightGadgetUtilities;
-using System.Windows.Resources;
 using SilverlightGadgetUtilities.ws_gadget_new;
 
 namespace SilverlightGadgetFlyout

@@ -1,9 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using System.Windows.Ink;
 using System.IO.IsolatedStorage;
 using System.ServiceModel.Channels;
 using SilverlightGadgetUtilities;

@@ -6,7 +6,6 @@ using SilverlightGadgetUtilities;
 using SilverlightGadgetUtilities.ws_gadget_new;
 using System.IO;
 using System.IO.IsolatedStorage;
-using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Collections.ObjectModel;
