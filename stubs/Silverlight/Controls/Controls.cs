@@ -392,6 +392,7 @@ namespace System.Windows.Controls
     {
         private IEnumerable itemsSource;
         private DataTemplate itemTemplate;
+        private string displayMemberPath;
         internal readonly List<FrameworkElement> Containers = new List<FrameworkElement>();
 
         public ItemsControl()
@@ -400,7 +401,16 @@ namespace System.Windows.Controls
         }
 
         public ItemCollection Items { get; }
-        public string DisplayMemberPath { get; set; }
+
+        public string DisplayMemberPath
+        {
+            get { return displayMemberPath; }
+            set
+            {
+                displayMemberPath = value;
+                Regenerate();
+            }
+        }
 
         public IEnumerable ItemsSource
         {

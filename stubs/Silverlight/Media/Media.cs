@@ -174,23 +174,53 @@ namespace System.Windows.Media.Animation
 {
     public abstract class Timeline : DependencyObject
     {
+        internal string TargetName;
+        internal PropertyPath TargetProperty;
     }
 
+    // No animation runs: Begin holds each key-frame animation's last value on its target (as HoldEnd does), Stop restores them.
     [ContentProperty("Children")]
     public sealed class Storyboard : Timeline
     {
+        internal Dictionary<string, object> Scope;
+        private readonly List<KeyValuePair<object, KeyValuePair<PropertyInfo, object>>> held = new List<KeyValuePair<object, KeyValuePair<PropertyInfo, object>>>();
+
         public List<Timeline> Children { get; } = new List<Timeline>();
 
-        internal bool Running;
+        public static void SetTargetName(Timeline element, string name)
+        {
+            element.TargetName = name;
+        }
+
+        public static void SetTargetProperty(Timeline element, PropertyPath path)
+        {
+            element.TargetProperty = path;
+        }
 
         public void Begin()
         {
-            Running = true;
+            Stop();
+            foreach (ObjectAnimationUsingKeyFrames a in Children.OfType<ObjectAnimationUsingKeyFrames>().Where(a => a.KeyFrames.Count > 0 && a.TargetProperty != null))
+            {
+                object target = null;
+                if (a.TargetName == null || Scope == null || !Scope.TryGetValue(a.TargetName, out target))
+                {
+                    throw new InvalidOperationException("Cannot resolve TargetName " + a.TargetName + ".");
+                }
+                string name = a.TargetProperty.Path.Trim('(', ')');
+                PropertyInfo p = target.GetType().GetProperty(name.Substring(name.LastIndexOf('.') + 1));
+                held.Add(new KeyValuePair<object, KeyValuePair<PropertyInfo, object>>(target, new KeyValuePair<PropertyInfo, object>(p, p.GetValue(target))));
+                p.SetValue(target, XamlLoader.ConvertValue(a.KeyFrames[a.KeyFrames.Count - 1].Value, p.PropertyType, null));
+            }
         }
 
         public void Stop()
         {
-            Running = false;
+            foreach (KeyValuePair<object, KeyValuePair<PropertyInfo, object>> h in held)
+            {
+                h.Value.Key.SetValue(h.Key, h.Value.Value);
+            }
+            held.Clear();
         }
     }
 

@@ -10,6 +10,7 @@ using System.Text;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Media;
+using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using System.Xml;
 using System.Xml.Linq;
@@ -135,6 +136,10 @@ namespace System.Windows.Markup
                 return FromString(e.Value, type, e, assembly);
             }
             object obj = Activator.CreateInstance(type);
+            if (obj is Storyboard)
+            {
+                ((Storyboard)obj).Scope = scope;
+            }
             Fill(obj, e, stack);
             return obj;
         }
