@@ -289,9 +289,10 @@ namespace WsGadgetServer
         public GetBonusResponse GetBonus(GetBonusRequest request)
         {
             Condition condition = store.Conditions.FirstOrDefault(c => c.Codigo == request.Tipo);
-            if (Auth(request.LoginCredential) == null || condition == null)
+            bool known = Auth(request.LoginCredential) != null;
+            if (!known || condition == null)
             {
-                return new GetBonusResponse { OutPut = condition == null ? Status(0, "Condição inexistente") : Rejected() };
+                return new GetBonusResponse { OutPut = known ? Status(0, "Condição inexistente") : Rejected() };
             }
             string search = (request.Pesquisa ?? "").Trim();
             ObservableCollection<PRODUCT_BONUS> products = new ObservableCollection<PRODUCT_BONUS>();
@@ -334,9 +335,10 @@ namespace WsGadgetServer
         public GetPDFCampanhaResponse GetPDFCampanha(GetPDFCampanhaRequest request)
         {
             Condition condition = store.Conditions.FirstOrDefault(c => c.Codigo == request.Campanha);
-            if (Auth(request.LoginCredential) == null || condition == null)
+            bool known = Auth(request.LoginCredential) != null;
+            if (!known || condition == null)
             {
-                return new GetPDFCampanhaResponse { OutPut = condition == null ? Status(0, "Campanha inexistente") : Rejected() };
+                return new GetPDFCampanhaResponse { OutPut = known ? Status(0, "Campanha inexistente") : Rejected() };
             }
             List<string> lines = new List<string> { condition.Msg, "" };
             lines.AddRange(Lines(condition).Select(l => l.Codigo + "  " + Find(l.Codigo.ToString()).Info.DESIGNACAO + "  " + l.Minimo + " + " + l.Bonus + "  PVF " + l.Pvf + " EUR"));
