@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
@@ -50,7 +49,7 @@ namespace SilverlightGadgetDocked
             InitializeComponent();
 
             strlogin.USER = SilverlightGadget.Settings["USER"] ;
-            strlogin.PASS = SilverlightGadget.Settings["PASS"];
+            strlogin.PASSWORD = SilverlightGadget.Settings["PASS"];
 
             string usernamefrombox = "";
 
@@ -128,7 +127,7 @@ namespace SilverlightGadgetDocked
                     prgbar1.Visibility = Visibility.Visible;
 
                     strlogin.USER = textBoxUser.Text;
-                    strlogin.PASS = textBoxPass.Password;
+                    strlogin.PASSWORD = textBoxPass.Password;
 
                     ws_sidebargadgetssl_newSoapClient DataService = new ws_sidebargadgetssl_newSoapClient();
                     // The login call fails after 10 seconds instead of leaving the progress bar
@@ -205,7 +204,7 @@ namespace SilverlightGadgetDocked
         public void ver_alertas_novos()
         {
             strlogin.USER = SilverlightGadget.Settings["USER"];
-            strlogin.PASS = SilverlightGadget.Settings["PASS"];
+            strlogin.PASSWORD = SilverlightGadget.Settings["PASS"];
 
             ws_sidebargadgetssl_newSoapClient DataService = new ws_sidebargadgetssl_newSoapClient();
             DataService.getClientMessagesCompleted += new EventHandler<getClientMessagesCompletedEventArgs>(Hanovos_getClientMessagesCompleted);
@@ -510,7 +509,7 @@ namespace SilverlightGadgetDocked
             this.LblValidation.Visibility = Visibility.Collapsed;
 
             strlogin.USER = textBoxUser.Text;
-            strlogin.PASS = textBoxPass.Password;
+            strlogin.PASSWORD = textBoxPass.Password;
             
             ws_sidebargadgetssl_newSoapClient DataService = new ws_sidebargadgetssl_newSoapClient();
             DataService.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(10000);//defenir timeout para o login
@@ -622,7 +621,7 @@ namespace SilverlightGadgetDocked
                 SilverlightGadget.Settings["PASS"] = textBoxPass.Password;
                 
                 strlogin.USER = SilverlightGadget.Settings["USER"];
-                strlogin.PASS = SilverlightGadget.Settings["PASS"];
+                strlogin.PASSWORD = SilverlightGadget.Settings["PASS"];
 
                 atualiza_relogio_rota();
               #endregion

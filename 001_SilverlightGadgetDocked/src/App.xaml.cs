@@ -1,0 +1,19 @@
+// Stands in for the docked application's missing App: the Page becomes the root visual, as in the flyout.
+using System.Windows;
+
+namespace SilverlightGadgetDocked
+{
+    public partial class App : Application
+    {
+        public App()
+        {
+            this.Startup += this.Application_Startup;
+            InitializeComponent();
+        }
+
+        private void Application_Startup(object sender, StartupEventArgs e)
+        {
+            this.RootVisual = new Page();
+        }
+    }
+}
