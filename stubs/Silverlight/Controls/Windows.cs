@@ -204,11 +204,12 @@ namespace System.Windows
             yield break;
         }
 
-        // Raises a routed event on this element and bubbles it to the ancestors (MouseEnter/MouseLeave do not bubble).
+        // Raises a routed event on this element and bubbles it to the ancestors (MouseEnter/MouseLeave do not bubble);
+        // a tab's content is shown by its TabControl, not inside the tab's header, so its events skip the TabItem.
         internal void Raise(string name, RoutedEventArgs e)
         {
             e.OriginalSource = this;
-            for (UIElement el = this; el != null; el = el.parent)
+            for (UIElement el = this; el != null; el = el.parent is TabItem && ((TabItem)el.parent).Content == el ? el.parent.parent : el.parent)
             {
                 el.InvokeOne(name, e);
                 if (name == "MouseEnter" || name == "MouseLeave")

@@ -319,18 +319,25 @@ namespace Silverlight.Hosting
             }
         }
 
-        // Focus goes to the nearest control that can hold it (a page itself does not).
+        // Focus goes to the control that takes it on a click (a text box, button, list, row, date or tab header);
+        // clicking an image or a panel leaves it where it was.
         private static void FocusAt(FrameworkElement element)
         {
-            for (UIElement el = element; el != null; el = el.parent)
+            for (UIElement el = element; el != null && !(el is UserControl) && !IsTabContent(el); el = el.parent)
             {
-                Control c = el as Control;
-                if (c != null && !(c is UserControl))
+                if (el is TextBox || el is PasswordBox || el is ButtonBase || el is Selector || el is TabItem || el is DataGridRow
+                    || el is Calendar || el is DatePicker || el is TimePicker)
                 {
-                    c.Focus();
+                    ((Control)el).Focus();
                     return;
                 }
             }
+        }
+
+        private static bool IsTabContent(UIElement el)
+        {
+            TabItem tab = el.parent as TabItem;
+            return tab != null && tab.Content == el;
         }
     }
 }
