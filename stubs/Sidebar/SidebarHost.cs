@@ -142,12 +142,15 @@ namespace Sidebar
             }
         }
 
-        // A name is looked up in the open flyout first, then in the docked page, unless "docked:" or "flyout:" names one.
+        // A name is looked up in the open flyout first, then in the docked page, unless "docked:" or "flyout:" names one;
+        // "NAME#ROW" is the element of that name in row ROW (from 0) of the list whose template holds it.
         private void Act(string name, Action<FrameworkElement> action, int? row = null)
         {
             string[] parts = name.Split(':', 2);
             Plugin[] plugins = parts.Length == 1 ? new[] { flyout, docked } : new[] { parts[0] == "docked" ? docked : parts[0] == "flyout" ? flyout : null };
-            string elementName = parts[parts.Length - 1];
+            string[] named = parts[parts.Length - 1].Split('#', 2);
+            string elementName = named[0];
+            row = named.Length == 2 ? int.Parse(named[1]) : row;
             foreach (Plugin plugin in plugins)
             {
                 FrameworkElement element = plugin == null ? null : plugin.Invoke(() => plugin.RootVisual == null ? null : UserInput.Find(plugin.RootVisual, elementName, row));
