@@ -1,4 +1,3 @@
-// Stands in for the docked application's missing App: the Page becomes the root visual, as in the flyout.
 using System.Windows;
 
 namespace SilverlightGadgetDocked
