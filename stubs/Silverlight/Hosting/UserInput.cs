@@ -15,13 +15,15 @@ namespace Silverlight.Hosting
 {
     public static class UserInput
     {
-        // By x:Name, the page's own names first, then inside item templates; with row, inside that row of a list.
+        // By x:Name: the page's own names, else the focused element of that name, else the first in an item template;
+        // with row, the one inside that row of a list.
         public static FrameworkElement Find(UIElement root, string name, int? row = null)
         {
             if (row == null)
             {
                 FrameworkElement top = root as FrameworkElement;
-                return (top == null ? null : top.FindName(name) as FrameworkElement) ?? Tree(root).OfType<FrameworkElement>().FirstOrDefault(e => e.name == name);
+                IEnumerable<FrameworkElement> all = Tree(root).OfType<FrameworkElement>().Where(e => e.name == name);
+                return (top == null ? null : top.FindName(name) as FrameworkElement) ?? all.FirstOrDefault(e => e == Control.focused) ?? all.FirstOrDefault();
             }
             foreach (UIElement list in Tree(root))
             {
