@@ -176,6 +176,12 @@ namespace Silverlight.Hosting
             }
             foreach (UIElement kid in Kids(el))
             {
+                // Under a named panel, an unnamed child the code added (a text, a link) shows its text indented.
+                string own = el is Panel && fe.name != null && kid.Visibility == Visibility.Visible && (kid as FrameworkElement)?.name == null ? Own(kid, false) : null;
+                if (!string.IsNullOrEmpty(own))
+                {
+                    sb.Append("  ").AppendLine(own);
+                }
                 Describe(kid, sb);
             }
         }
