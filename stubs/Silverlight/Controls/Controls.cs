@@ -232,7 +232,14 @@ namespace System.Windows.Controls
     [ContentProperty("Text")]
     public sealed class TextBlock : FrameworkElement
     {
-        public string Text { get; set; } = "";
+        private string text = "";
+
+        public string Text
+        {
+            get { return text; }
+            set { text = value ?? ""; }
+        }
+
         public TextAlignment TextAlignment { get; set; }
         public TextTrimming TextTrimming { get; set; }
         public Thickness Padding { get; set; }

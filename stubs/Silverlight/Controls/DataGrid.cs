@@ -127,8 +127,7 @@ namespace System.Windows.Controls
                 {
                     c.Owner = this;
                 }
-                Rows.Clear();
-                Regenerate();
+                Reload();
             };
         }
 
@@ -151,7 +150,7 @@ namespace System.Windows.Controls
             set
             {
                 itemsSource = ItemsControl.Rewire(itemsSource, value, SourceChanged);
-                Regenerate();
+                Reload();
             }
         }
 
@@ -190,9 +189,21 @@ namespace System.Windows.Controls
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs { OriginalSource = this });
         }
 
-        // One row per item, each with one element per column and the item as DataContext; an item that keeps its
-        // row (same object) is not loaded again, the rows of items gone are unloaded.
-        internal void Regenerate()
+        // A new ItemsSource (or new columns) loads every row afresh.
+        private void Reload()
+        {
+            foreach (DataGridRow old in Rows)
+            {
+                UnloadingRow?.Invoke(this, new DataGridRowEventArgs(old));
+                old.parent = null;
+            }
+            Rows.Clear();
+            Regenerate();
+        }
+
+        // One row per item, each with one element per column and the item as DataContext; when the collection
+        // changes, an item that keeps its row (same object) is not loaded again, the rows of items gone are unloaded.
+        private void Regenerate()
         {
             List<DataGridRow> old = new List<DataGridRow>(Rows);
             Rows.Clear();
