@@ -261,7 +261,8 @@ namespace Silverlight.Hosting
             if (el is Image)
             {
                 BitmapImage b = ((Image)el).Source as BitmapImage;
-                return b == null ? "" : b.UriSource == null ? "(image)" : b.UriSource.OriginalString.Substring(b.UriSource.OriginalString.LastIndexOf('/') + 1);
+                return b == null ? "" : b.UriSource == null ? "(image)"
+                    : b.UriSource.OriginalString.Substring(b.UriSource.OriginalString.LastIndexOf('/') + 1) + (b.Load() ? "" : " (missing)");
             }
             if (el is ToggleButton)
             {

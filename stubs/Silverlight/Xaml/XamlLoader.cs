@@ -21,6 +21,7 @@ namespace System.Windows.Markup
     {
         private const string XamlNs = "http://schemas.microsoft.com/winfx/2006/xaml";
         private static readonly object NullValue = new object();
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, Type> Types = new System.Collections.Concurrent.ConcurrentDictionary<string, Type>();
         private readonly object component;
         private readonly Assembly assembly;
         private readonly Dictionary<string, object> scope = new Dictionary<string, object>();
@@ -72,6 +73,18 @@ namespace System.Windows.Markup
         }
 
         private Type ResolveType(XName name, XObject at)
+        {
+            Type found;
+            string key = assembly.FullName + "|" + name;
+            if (!Types.TryGetValue(key, out found))
+            {
+                found = FindType(name, at);
+                Types[key] = found;
+            }
+            return found;
+        }
+
+        private Type FindType(XName name, XObject at)
         {
             string ns = name.NamespaceName;
             List<string> clrNamespaces = new List<string>();
