@@ -106,18 +106,12 @@ namespace System.Windows
     public struct FontWeight
     {
         internal int Weight;
-
-        public override string ToString()
-        {
-            return Weight.ToString();
-        }
     }
 
     public static class FontWeights
     {
         public static FontWeight Normal { get { return new FontWeight { Weight = 400 }; } }
         public static FontWeight Medium { get { return new FontWeight { Weight = 500 }; } }
-        public static FontWeight SemiBold { get { return new FontWeight { Weight = 600 }; } }
         public static FontWeight Bold { get { return new FontWeight { Weight = 700 }; } }
     }
 
