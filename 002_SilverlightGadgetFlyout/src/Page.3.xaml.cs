@@ -282,8 +282,6 @@ namespace SilverlightGadgetFlyout
                     {
                         Products_Campanhas = e.Bonus;
                         dgcampanhas.ItemsSource = Products_Campanhas;
-                        // regnumprod sets the bound of the add-to-cart loop. It must match the
-                        // number of rows in Products_Campanhas.
                         regnumprod = e.Bonus.Count;
                         // The campaign message shown is taken from the first product row.
                         lblcampanhamsg.Text = e.Bonus[0].MSG;
@@ -411,7 +409,7 @@ namespace SilverlightGadgetFlyout
                     }
                     // Only rows with a quantity above zero are added. The "nothing to insert"
                     // message appears only while no earlier row has been added.
-                    for (int t = 0; t < regnumprod; t++)
+                    for (int t = 0; t < (Products_Campanhas == null ? 0 : Products_Campanhas.Count); t++)
                     {
                         if (Products_Campanhas[t].QTY > 0 && Products_Campanhas[t].QTY != 0)
                         {

@@ -70,8 +70,6 @@ namespace SilverlightGadgetFlyout
                 case (1):
                     Products_Bonus = e.Bonus;
                     dgbonus.ItemsSource = Products_Bonus;
-                    // regnumprod bounds the loop in addbonustocart_MouseLeftButtonUp and must
-                    // match the size of Products_Bonus.
                     regnumprod = e.Bonus.Count;
                     addbonustocart.IsHitTestVisible = true;
 
@@ -210,7 +208,7 @@ namespace SilverlightGadgetFlyout
                 lblbonussentcart.Content = "Não há produtos listados";
             }
             
-            for (int i = 0; i < regnumprod; i++)
+            for (int i = 0; i < (Products_Bonus == null ? 0 : Products_Bonus.Count); i++)
             {
                 if ((Products_Bonus[i].QTY > 0) && (Products_Bonus[i].QTY != 0))
                 {

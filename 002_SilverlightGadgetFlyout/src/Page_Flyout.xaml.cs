@@ -381,8 +381,9 @@ namespace SilverlightGadgetFlyout
         {
             gridplafond.Visibility = Visibility.Collapsed;
             gridhome.Visibility = Visibility.Visible;
-            // Row and column definitions are reset so the next visit can rebuild them from its own
+            // Row and column definitions and the texts are reset so the next visit can rebuild them from its own
             // row 0.
+            plafinfogrid.Children.Clear();
             plafinfogrid.RowDefinitions.Clear();
             plafinfogrid.ColumnDefinitions.Clear();
             plafinfogrid.Visibility = Visibility.Collapsed;
