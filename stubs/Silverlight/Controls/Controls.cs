@@ -54,7 +54,8 @@ namespace System.Windows.Controls
                     return false;
                 }
             }
-            if (!IsEnabled)
+            // Not yet in a shown page (a page's constructor, before the application sets its RootVisual): no focus.
+            if (!IsEnabled || Application.Current == null || Application.Current.RootVisual == null)
             {
                 return false;
             }

@@ -16,7 +16,7 @@ namespace Silverlight.Hosting
     public static class UserInput
     {
         // By x:Name: the page's own names, else the focused element of that name, else the first in an item template;
-        // with row, the one inside that row of a list.
+        // with row, the one inside that row of a list (or a named panel's child of that place).
         public static FrameworkElement Find(UIElement root, string name, int? row = null)
         {
             if (row == null)
@@ -37,7 +37,9 @@ namespace Silverlight.Hosting
                     }
                 }
             }
-            return null;
+            // A named panel's unnamed child that the code added (a link), by its place among the children.
+            Panel panel = Find(root, name) as Panel;
+            return panel != null && row.Value >= 0 && row.Value < panel.Children.Count ? panel.Children[row.Value] as FrameworkElement : null;
         }
 
         public static void Click(FrameworkElement element)
