@@ -55,6 +55,8 @@ namespace SilverlightGadgetFlyout
             BusyDocumentos.IsBusy = true;
             docscontrolgrid.Visibility = Visibility.Collapsed;
             docscontroldetalhegrid.Visibility = Visibility.Visible;
+            imgpdf.Visibility = Visibility.Collapsed;
+            imgpdfsave.Visibility = Visibility.Collapsed;
             // TDOC is cleared before each load, so it ends up "F" or "C" only when the loaded
             // document is an invoice or credit note.
             SilverlightGadget.Settings["TDOC"] = "";

@@ -256,6 +256,14 @@ namespace Silverlight.Hosting
             {
                 return ((TextBox)el).Text;
             }
+            if (whole && el is System.Windows.Shapes.Shape)
+            {
+                // A filled shape in a row or content (a coloured marker) reads as its colour's name.
+                System.Windows.Media.SolidColorBrush fill = ((System.Windows.Shapes.Shape)el).Fill as System.Windows.Media.SolidColorBrush;
+                System.Drawing.Color named = fill == null ? System.Drawing.Color.Empty : Enum.GetValues<System.Drawing.KnownColor>().Select(System.Drawing.Color.FromKnownColor)
+                    .FirstOrDefault(k => !k.IsSystemColor && k.A == fill.Color.A && k.R == fill.Color.R && k.G == fill.Color.G && k.B == fill.Color.B);
+                return named.IsEmpty ? "" : named.Name;
+            }
             if (el is PasswordBox)
             {
                 return new string('*', ((PasswordBox)el).Password.Length);
