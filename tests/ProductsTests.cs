@@ -19,15 +19,15 @@ namespace SilverlightGadget.Tests
             using Gadget g = new Gadget();
             string seen = Search(g, "txtprocuradci", "ibuprofeno");
             Assert.Contains("lblregfound [TextBlock]: 2 Registos Encontrados", seen);
-            Assert.Contains("IBUPROFENO ALFA 400 MG 20 COMP | 2.80 | 4.15 | 1 | Gray LIMITADO STOCK EXISTENTE", seen);
-            Assert.Contains("IBUPROFENO GAMA 400 MG 20 COMP | 2.40 | 3.60 |  | Red ESGOTADO", seen);
+            Assert.Contains("IBUPROFENO ALFA 400 MG 20 COMP | 2.80 | 4.15 | 1 | LIMITADO STOCK EXISTENTE Gray", seen);
+            Assert.Contains("IBUPROFENO GAMA 400 MG 20 COMP | 2.40 | 3.60 |  | ESGOTADO Red", seen);
             seen = g.Do("check chkbox_apenas_stk", "show");
             Assert.Contains("lblregfound [TextBlock]: 1 Registo Encontrado", seen);
             Assert.DoesNotContain("ESGOTADO", seen);
             Assert.Contains("2 Registos Encontrados", g.Do("uncheck chkbox_apenas_stk", "show"));
             seen = g.Do("type txtprocuradci", "type txtprocuracod 7311450", "key txtprocuracod Enter", "show");
             Assert.Contains("1 Registo Encontrado", seen);
-            Assert.Contains("[0] 0 | 7311450 | VITAMINA C EFERVESCENTE 1000 MG 20 COMP | 3.40 | 5.99 | 3 | Green DISPONÍVEL", seen);
+            Assert.Contains("[0] 0 | 7311450 | VITAMINA C EFERVESCENTE 1000 MG 20 COMP | 3.40 | 5.99 | 3 | DISPONÍVEL Green", seen);
         }
 
         [Fact]
@@ -63,7 +63,8 @@ namespace SilverlightGadget.Tests
         public void LastPurchasesShowTheMonthsOrNone()
         {
             using Gadget g = new Gadget();
-            Search(g, "txtprocuracod", "5440987");
+            g.Login("saude", "saude123");
+            g.Do("click docked:BtnProdutos", "type txtprocuracod 5440987", "click btnprocura");
             string seen = g.Do("click imginfocompra 0", "show");
             Assert.Contains("txtprodbi [TextBlock]: PARACETAMOL ALFA 500 MG 20 COMP", seen);
             Assert.Contains("dgprodvendas [DataGrid]\n  [0] ", seen);
