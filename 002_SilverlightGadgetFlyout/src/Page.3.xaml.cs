@@ -704,6 +704,10 @@ namespace SilverlightGadgetFlyout
 
                 private void dginfocli_GotFocus(object sender, RoutedEventArgs e)
                 {
+                    if (dginfocli.SelectedItem == null)
+                    {
+                        return;
+                    }
 
                     BusyMensagens.IsBusy = true;
                     // The detail grid is emptied before the request, so the old lines are not

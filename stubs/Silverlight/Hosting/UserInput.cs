@@ -87,7 +87,16 @@ namespace Silverlight.Hosting
                 : key == System.Windows.Input.Key.Enter ? 13 : key == System.Windows.Input.Key.Back ? 8 : key == System.Windows.Input.Key.Tab ? 9
                 : key == System.Windows.Input.Key.Delete ? 46 : key == System.Windows.Input.Key.Escape ? 27 : key == System.Windows.Input.Key.Space ? 32 : 0;
             UIElement target = Control.focused ?? element;
-            target.Raise("KeyDown", new KeyEventArgs { Key = key, PlatformKeyCode = code });
+            KeyEventArgs down = new KeyEventArgs { Key = key, PlatformKeyCode = code };
+            target.Raise("KeyDown", down);
+            // A digit, letter or space that no KeyDown handler stopped goes into the text box.
+            TextBox box = target as TextBox;
+            string typed = key >= System.Windows.Input.Key.NumPad0 && key <= System.Windows.Input.Key.NumPad9 ? ((char)(code - 48)).ToString()
+                : (key >= System.Windows.Input.Key.D0 && key <= System.Windows.Input.Key.Z) || key == System.Windows.Input.Key.Space ? char.ToLowerInvariant((char)code).ToString() : "";
+            if (box != null && !box.IsReadOnly && !down.Handled && typed != "")
+            {
+                box.Text += typed;
+            }
             target.Raise("KeyUp", new KeyEventArgs { Key = key, PlatformKeyCode = code });
         }
 
@@ -134,13 +143,15 @@ namespace Silverlight.Hosting
             {
                 throw new InvalidOperationException(Label(element) + " has no item " + item + ".");
             }
-            FocusAt(element);
             if (element is DataGrid)
             {
+                // Silverlight raises focus events after the click has selected the row (they are asynchronous).
                 ((DataGrid)element).SelectedIndex = index;
+                FocusAt(rows[index]);
             }
             else
             {
+                FocusAt(element);
                 ((Selector)element).SelectedIndex = index;
             }
         }
@@ -226,7 +237,19 @@ namespace Silverlight.Hosting
                 return Text(row);
             }
             DataGrid grid = r.parent as DataGrid;
-            return string.Join(" | ", r.Cells.Where((c, i) => grid == null || i >= grid.Columns.Count || grid.Columns[i].Visibility == Visibility.Visible).Select(Text));
+            // A row the code coloured or made bold is marked after its cells, e.g. "(Red, bold)".
+            string marks = string.Join(", ", new[] { ColourName(r.Foreground), r.FontWeight.Weight >= 700 ? "bold" : "" }.Where(m => m != "" && m != "Black"));
+            return string.Join(" | ", r.Cells.Where((c, i) => grid == null || i >= grid.Columns.Count || grid.Columns[i].Visibility == Visibility.Visible).Select(Text))
+                + (marks == "" ? "" : " (" + marks + ")");
+        }
+
+        // The name of a solid brush's colour, or "".
+        private static string ColourName(System.Windows.Media.Brush brush)
+        {
+            System.Windows.Media.SolidColorBrush fill = brush as System.Windows.Media.SolidColorBrush;
+            System.Drawing.Color named = fill == null ? System.Drawing.Color.Empty : Enum.GetValues<System.Drawing.KnownColor>().Select(System.Drawing.Color.FromKnownColor)
+                .FirstOrDefault(k => !k.IsSystemColor && k.A == fill.Color.A && k.R == fill.Color.R && k.G == fill.Color.G && k.B == fill.Color.B);
+            return named.IsEmpty ? "" : named.Name;
         }
 
         // What a person reads on an element: its text, content, state or selection; for a panel, its children's.
@@ -259,10 +282,7 @@ namespace Silverlight.Hosting
             if (whole && el is System.Windows.Shapes.Shape)
             {
                 // A filled shape in a row or content (a coloured marker) reads as its colour's name.
-                System.Windows.Media.SolidColorBrush fill = ((System.Windows.Shapes.Shape)el).Fill as System.Windows.Media.SolidColorBrush;
-                System.Drawing.Color named = fill == null ? System.Drawing.Color.Empty : Enum.GetValues<System.Drawing.KnownColor>().Select(System.Drawing.Color.FromKnownColor)
-                    .FirstOrDefault(k => !k.IsSystemColor && k.A == fill.Color.A && k.R == fill.Color.R && k.G == fill.Color.G && k.B == fill.Color.B);
-                return named.IsEmpty ? "" : named.Name;
+                return ColourName(((System.Windows.Shapes.Shape)el).Fill);
             }
             if (el is PasswordBox)
             {
