@@ -40,6 +40,7 @@ namespace Sidebar
             system.SetProperty("Gadget", gadget);
             docked = Create("docked", Assembly.Load("SilverlightGadgetDocked"));
             Start(docked);
+            Raise("OnVisibilityChanged"); // the gadget is now shown
             WaitIdle();
         }
 
@@ -181,13 +182,19 @@ namespace Sidebar
         {
             gadget.SetProperty("docked", isDocked);
             Print(isDocked ? "docked" : "undocked");
+            Raise(isDocked ? "OnDock" : "OnUndock");
+        }
+
+        // A gadget event: calls the member on every scriptable object the pages registered that has it.
+        private void Raise(string member)
+        {
             foreach (Plugin plugin in new[] { docked, flyout })
             {
                 foreach (KeyValuePair<string, object> scriptable in plugin == null ? new Dictionary<string, object>() : plugin.ScriptableObjects.ToDictionary())
                 {
-                    if (scriptable.Value.GetType().GetMethod(isDocked ? "OnDock" : "OnUndock") != null)
+                    if (scriptable.Value.GetType().GetMethod(member) != null)
                     {
-                        plugin.InvokeScriptable(scriptable.Key, isDocked ? "OnDock" : "OnUndock");
+                        plugin.InvokeScriptable(scriptable.Key, member);
                     }
                 }
             }
