@@ -17,13 +17,11 @@ namespace SilverlightGadget.Tests
         // The PDF the server gives for a document, asked as the flyout asks it.
         private static byte[] ServerPdf(int number, string type)
         {
-            SynchronizationContext.SetSynchronizationContext(null);
-            TaskCompletionSource<getPdfDocumentCompletedEventArgs> done = new TaskCompletionSource<getPdfDocumentCompletedEventArgs>();
-            ws_sidebargadgetssl_newSoapClient client = new ws_sidebargadgetssl_newSoapClient();
-            client.getPdfDocumentCompleted += (sender, e) => done.TrySetResult(e);
-            client.getPdfDocumentAsync(new LOGIN_STRUCTURE { USER = "farmacia", PASSWORD = "farmacia123" }, number, type);
-            Assert.True(done.Task.Wait(TimeSpan.FromSeconds(30)));
-            return done.Task.Result.BIN;
+            return ServerTests.Call<getPdfDocumentCompletedEventArgs>((c, h) =>
+            {
+                c.getPdfDocumentCompleted += h;
+                c.getPdfDocumentAsync(new LOGIN_STRUCTURE { USER = "farmacia", PASSWORD = "farmacia123" }, number, type);
+            }).BIN;
         }
 
         [Fact]

@@ -39,7 +39,7 @@ namespace SilverlightGadget.Tests
         }
 
         // Starts one call on a new client, as the pages do, and waits for its Completed event.
-        private static T Call<T>(Action<ws_sidebargadgetssl_newSoapClient, EventHandler<T>> start) where T : AsyncCompletedEventArgs
+        internal static T Call<T>(Action<ws_sidebargadgetssl_newSoapClient, EventHandler<T>> start) where T : AsyncCompletedEventArgs
         {
             SynchronizationContext.SetSynchronizationContext(null);
             TaskCompletionSource<T> done = new TaskCompletionSource<T>();
