@@ -13,11 +13,11 @@ namespace SilverlightGadget.Tests
             return g.Do("click docked:BtnMenu", "click BtnMensagens", "click " + tab, "show");
         }
 
-        // Fills the alert form (e-mail to the wholesaler) for a scheduled day and sends it.
+        // Fills the alert form (e-mail to the wholesaler) for a scheduled day and time and sends it.
         private static string SendAlert(Gadget g, string message)
         {
             return g.Do("type txtnomeremetente Farmacia", "type txtnomecli Rui Sousa", "type txtmsgcli " + message, "check chkboxmailtocoop",
-                "select txtdatacli 2031-03-01", "click btnsendalert", "show");
+                "select txtdatacli 2031-03-01", "type txthoracli 9:45", "click btnsendalert", "show");
         }
 
         [Fact]
@@ -49,6 +49,10 @@ namespace SilverlightGadget.Tests
             using Gadget g = new Gadget();
             Assert.Contains("[2] lido.png | 2025-01-03 10:00 | B | Inventário anual (bold)", Open(g, "tabnotificacoes"));
             Assert.Contains("[2]  | 2025-01-03 10:00 | B | Inventário anual\n", g.Do("click imgnotificacoeslido 2", "show"));
+            // A second mark, on another row: the click selects that row before the grid's focus loads its detail.
+            string seen = g.Do("click imgnotificacoeslido 3", "show");
+            Assert.Contains("[3]  | 2025-01-02 09:00 | B | Feriado municipal\n", seen);
+            Assert.Contains("dgnotificacoesdet [DataGrid]\n  [0] Não há entregas da tarde no feriado.\n", seen);
             Assert.Contains("[0]  | 2025-01-18 16:40 | A | Pedido de devolução aceite\n", g.Do("click tabentrada", "click imglido 0", "show"));
         }
 
@@ -74,7 +78,7 @@ namespace SilverlightGadget.Tests
             Assert.Contains("txtsendalert [TextBlock]: Alerta criado com sucesso.", seen);
             Assert.Contains("txtnomecli [TextBox]\n", seen);
             Assert.Contains("txtmsgcli [TextBox]\n", seen);
-            Assert.Contains("Farmacia | Rui Sousa |  | apoioaocliente@distribuidor.example | 2031-03-01 |", g.Do("click btnseealerts", "show"));
+            Assert.Contains("Farmacia | Rui Sousa |  | apoioaocliente@distribuidor.example | 2031-03-01 | 09:45 |", g.Do("click btnseealerts", "show"));
         }
 
         [Fact]

@@ -115,7 +115,7 @@ namespace SilverlightGadget.Tests
         }
 
         [Fact]
-        public void RemovingTheSelectedLineKeepsTheOthers()
+        public void RemovingTheSelectedLinesKeepsTheOthers()
         {
             using Gadget g = new Gadget();
             Search(g, "txtprocurades", "paracetamol");
@@ -124,7 +124,11 @@ namespace SilverlightGadget.Tests
             Assert.Contains("dgcart [DataGrid]\n  [0] 3 | 5440987 | PARACETAMOL ALFA 500 MG 20 COMP | 2.10 | 2.45\nlblvalor", seen);
             Assert.Contains("lbltotal [Label]: 6.30 €", seen);
             Assert.Contains("NumProdsCarrinho [TextBlock]: 1", seen);
-            seen = g.Do("select dgcart 0", "click imgdelete", "wait 2.5", "show");
+            // Two lines at once (Ctrl+click adds the second to the selection).
+            g.Do("click docked:BtnProdutos", "type txtprocurades paracetamol", "click btnprocura");
+            seen = Cart(g, "1", "2");
+            Assert.Contains("[1] 2 | 5440995", seen);
+            seen = g.Do("select dgcart 0", "select dgcart +1", "click imgdelete", "wait 2.5", "show");
             Assert.Contains("lbltotal [Label]: 00,00 €", seen);
             Assert.DoesNotContain("NumProdsCarrinho", seen);
         }

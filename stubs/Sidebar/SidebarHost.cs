@@ -63,7 +63,7 @@ namespace Sidebar
                     case "": break;
                     case "click": Act(name, e => UserInput.Click(e), rest == null ? (int?)null : int.Parse(rest)); break;
                     case "type": Act(name, e => UserInput.Type(e, rest ?? "")); break;
-                    case "key": Key key = Enum.Parse<Key>(rest, true); Act(name, e => UserInput.Key(e, key)); break;
+                    case "key": Key key = rest.Length == 1 && char.IsDigit(rest[0]) ? Key.D0 + (rest[0] - '0') : Enum.Parse<Key>(rest, true); Act(name, e => UserInput.Key(e, key)); break;
                     case "check": Act(name, e => UserInput.Check(e, true)); break;
                     case "uncheck": Act(name, e => UserInput.Check(e, false)); break;
                     case "select": Act(name, e => UserInput.Select(e, rest)); break;
@@ -105,6 +105,17 @@ namespace Sidebar
             cancelNext = false;
             Print("message: " + caption + ": " + text + " -> " + answer);
             return answer;
+        }
+
+        public bool AnswerSave(string fileName)
+        {
+            bool accept = !cancelNext;
+            cancelNext = false;
+            if (!accept)
+            {
+                Print("save: " + fileName + " -> Cancel");
+            }
+            return accept;
         }
 
         public void FileSaved(string path)

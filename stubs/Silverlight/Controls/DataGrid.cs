@@ -116,7 +116,7 @@ namespace System.Windows.Controls
     {
         private IEnumerable itemsSource;
         private object selectedItem;
-        private readonly List<object> selectedItems = new List<object>();
+        private List<object> selectedItems = new List<object>();
         internal readonly List<DataGridRow> Rows = new List<DataGridRow>();
 
         public DataGrid()
@@ -173,17 +173,24 @@ namespace System.Windows.Controls
 
         private void Select(int index)
         {
-            object item = index < 0 ? null : Rows[index].DataContext;
-            if (Equals(item, selectedItem) && selectedItems.Count == (item == null ? 0 : 1))
+            Select(index < 0 ? new List<object>() : new List<object> { Rows[index].DataContext });
+        }
+
+        // Ctrl+click: the row joins the selection; SelectedItem stays the first selected.
+        internal void SelectAlso(int index)
+        {
+            Select(selectedItems.Union(new[] { Rows[index].DataContext }).ToList());
+        }
+
+        // The selection becomes these items, a new list: code that walks SelectedItems while it removes rows keeps its walk.
+        private void Select(List<object> items)
+        {
+            if (items.SequenceEqual(selectedItems))
             {
                 return;
             }
-            selectedItem = item;
-            selectedItems.Clear();
-            if (item != null)
-            {
-                selectedItems.Add(item);
-            }
+            selectedItems = items;
+            selectedItem = items.FirstOrDefault();
             ValueChanged("SelectedItem");
             ValueChanged("SelectedIndex");
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs { OriginalSource = this });
@@ -235,10 +242,7 @@ namespace System.Windows.Controls
                 UnloadingRow?.Invoke(this, new DataGridRowEventArgs(gone));
                 gone.parent = null;
             }
-            if (selectedItem != null && SelectedIndex < 0)
-            {
-                Select(-1);
-            }
+            Select(selectedItems.Where(i => Rows.Any(r => Equals(r.DataContext, i))).ToList());
         }
 
         internal override IEnumerable<UIElement> LogicalKids()

@@ -45,9 +45,18 @@ namespace Silverlight.Hosting
         public static void Click(FrameworkElement element)
         {
             Reachable(element);
-            FocusAt(element);
+            // Inside a grid row the click selects the row before focus moves, as Silverlight's later focus events see it.
+            bool inRow = DataGridRow.GetRowContainingElement(element) != null;
+            if (!inRow)
+            {
+                FocusAt(element);
+            }
             element.Raise("MouseEnter", new MouseEventArgs());
             element.Raise("MouseLeftButtonDown", new MouseButtonEventArgs());
+            if (inRow)
+            {
+                FocusAt(element);
+            }
             element.Raise("MouseLeftButtonUp", new MouseButtonEventArgs());
             ButtonBase button = element as ButtonBase;
             if (button != null)
@@ -62,6 +71,14 @@ namespace Silverlight.Hosting
             Reachable(element);
             TextBox box = element as TextBox;
             PasswordBox password = element as PasswordBox;
+            TimePicker time = element as TimePicker;
+            if (time != null)
+            {
+                // A time typed as H:MM, today's.
+                FocusAt(element);
+                time.Value = text == "" ? (DateTime?)null : DateTime.ParseExact(text, "H:mm", CultureInfo.InvariantCulture);
+                return;
+            }
             if ((box == null || box.IsReadOnly) && password == null)
             {
                 throw new InvalidOperationException(Label(element) + " does not take typing.");
@@ -113,9 +130,12 @@ namespace Silverlight.Hosting
             }
         }
 
-        // A list item by its shown text or index; a date (yyyy-mm-dd) on a DatePicker or Calendar.
+        // A list item by its shown text or index; a date (yyyy-mm-dd) on a DatePicker or Calendar;
+        // "+ITEM" adds a grid row to the selection, as Ctrl+click does.
         public static void Select(FrameworkElement element, string item)
         {
+            bool add = element is DataGrid && item.StartsWith("+");
+            item = add ? item.Substring(1) : item;
             Reachable(element);
             DatePicker picker = element as DatePicker;
             Calendar calendar = element as Calendar;
@@ -146,7 +166,14 @@ namespace Silverlight.Hosting
             if (element is DataGrid)
             {
                 // Silverlight raises focus events after the click has selected the row (they are asynchronous).
-                ((DataGrid)element).SelectedIndex = index;
+                if (add)
+                {
+                    ((DataGrid)element).SelectAlso(index);
+                }
+                else
+                {
+                    ((DataGrid)element).SelectedIndex = index;
+                }
                 FocusAt(rows[index]);
             }
             else

@@ -25,6 +25,9 @@ namespace Silverlight.Hosting
 
         string SaveFolder { get; }
 
+        // The user's answer to a save dialog for that file name: false cancels it.
+        bool AnswerSave(string fileName);
+
         void FileSaved(string path);
     }
 

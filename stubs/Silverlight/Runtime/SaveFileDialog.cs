@@ -1,4 +1,4 @@
-// Stands in for Silverlight's SaveFileDialog: the user always accepts; the file goes to the host's save folder.
+// Stands in for Silverlight's SaveFileDialog: the host answers for the user; an accepted file goes to the host's save folder.
 using System;
 using System.IO;
 using Silverlight.Hosting;
@@ -44,8 +44,8 @@ namespace System.Windows.Controls
             {
                 name += "." + ext;
             }
-            path = Path.Combine(host.SaveFolder, name);
-            return true;
+            path = host.AnswerSave(name) ? Path.Combine(host.SaveFolder, name) : null;
+            return path != null;
         }
 
         public Stream OpenFile()
