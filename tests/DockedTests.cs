@@ -74,6 +74,7 @@ namespace SilverlightGadget.Tests
             Assert.Contains("textBoxUser [TextBox]: Utilizador", seen);
             Assert.Contains("fakepassbox [TextBox]: Palavra-passe", seen);
             Assert.DoesNotContain("secondgrid", seen);
+            Assert.Contains("LblValidation [Label]: Campos Obrigatórios", g.Do("click textBoxUser", "click BtnLogin", "show"));
             g.Restart();
             Assert.DoesNotContain("flyout", g.Show());
         }

@@ -50,7 +50,10 @@ namespace SilverlightGadget.Tests
         public void DocumentDetailShowsLinesAndState()
         {
             using Gadget g = new Gadget();
-            string seen = Open(g, "100202");
+            // A credit note opened first shows its type and origin.
+            string seen = Open(g, "100206");
+            Assert.Contains("lblstate3 [Label]: Tipo Documento: Crédito\nlblstate4 [Label]: Encomenda efectuada por: Devoluções", seen);
+            seen = g.Do("click backinfo", "type txtprocurafact 100202", "click btnprocurafact", "select dgenc 0", "show");
             Assert.Contains("lblregfound2 [Label]: Documento com 2 linhas", seen);
             Assert.Contains("lblstate [Label]: Estado: ENTREGUE", seen);
             Assert.Contains("lblstate3 [Label]: Tipo Documento: Fatura", seen);

@@ -498,6 +498,9 @@ namespace SilverlightGadgetDocked
             // sent to the server.
             if (textBoxUser.Text == "" && textBoxPass.Password == "")
             {                
+                this.LblValidation.Visibility = Visibility.Visible;
+                this.Lblasterisco1.Visibility = Visibility.Visible;
+                this.Lblasterisco2.Visibility = Visibility.Visible;
                 this.LblValidation.Content = "Campos Obrigatórios";
                 this.Lblasterisco1.Content = "*";
                 this.Lblasterisco2.Content = "*";

@@ -555,7 +555,7 @@ namespace WsGadgetServer
                 }
                 document.Lines.Add(new INVOICE_LINE { ProdCode = code.ToString(), ProdName = product.Info.DESIGNACAO, QtyOrdered = qty.ToString("0", Invariant), QtySended = served.ToString("0", Invariant), PvfPrice = price ?? product.Info.PRECO, PvpPrice = product.Info.PVP, LineTax = product.Info.IVA.ToString(Invariant) });
             }
-            document.Fill(DateTime.Now);
+            document.Fill(DateTime.Now, TimeSpan.Zero);
             client.Documents.Add(document);
         }
 

@@ -29,7 +29,7 @@ namespace WsGadgetServer
             }
             foreach (Document document in store.Clients.SelectMany(c => c.Documents))
             {
-                document.Fill(DateTime.Today.AddDays(-document.DaysAgo).AddHours(10));
+                document.Fill(DateTime.Today.AddDays(-document.DaysAgo).AddHours(10), TimeSpan.FromHours(2));
             }
             return store;
         }
@@ -83,12 +83,12 @@ namespace WsGadgetServer
             return decimal.Parse(string.IsNullOrEmpty(text) ? "0" : text, Invariant);
         }
 
-        // Dates, line numbers and totals made from the lines.
-        public void Fill(DateTime date)
+        // Dates (the state's that long after the document's), line numbers and totals made from the lines.
+        public void Fill(DateTime date, TimeSpan toState)
         {
             Header.InvoiceDate = date.ToString("yyyy-MM-dd");
             Header.DATA_INICIAL = date;
-            Header.DH_ESTADO = date.AddHours(2);
+            Header.DH_ESTADO = date + toState;
             decimal subtotal = 0, taxes = 0;
             for (int i = 0; i < Lines.Count; i++)
             {
