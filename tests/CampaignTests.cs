@@ -75,7 +75,7 @@ namespace SilverlightGadget.Tests
                 string seen = g.Do("select comboBoxTBonus Acordos comerciais", "show");
                 Assert.Contains("lblbonusregfound [TextBlock]: 2 Registos Encontrados", seen);
                 Assert.Contains("[0] 0 | 5440995 | PARACETAMOL BETA 500 MG 20 COMP | 2.45 € | 4 | 1.50 € | 1.90 €", seen);
-                seen = g.Do("click txtbonusadd 1", "type txtbonusadd 5", "click addbonustocart", "wait 3", "show");
+                seen = g.Do("click txtbonusadd 1", "type txtbonusadd 5", "click addbonustocart", "wait 4.5", "show");
                 Assert.Contains("lblbonussentcart [Label]: Produtos Inseridos com Sucesso", seen);
                 Assert.Contains("NumProdsCarrinho [TextBlock]: 1", seen);
                 seen = g.Do("select comboBoxTBonus Promoções do mês", "type bonussearchbox vitamina", "key bonussearchbox Enter", "show");

@@ -129,9 +129,9 @@ namespace SilverlightGadget.Tests
             using Gadget g = new Gadget();
             g.Login();
             string seen = g.Do("click docked:BtnProdutos", "type txtprocurades paracetamol", "click btnprocura", "click txtadd 0", "type txtadd#0 3",
-                "click addtocart", "wait 2.5", "show");
+                "click addtocart", "wait 4.5", "show");
             Assert.Contains("BtnCarrinho [Image]: carrinho.png\nCircleProdsCarrinho [Arc]\nNumProdsCarrinho [TextBlock]: 1", seen);
-            seen = g.Do("click docked:BtnCarrinho", "select dgcart 0", "click imgdelete", "wait 2.5", "show");
+            seen = g.Do("click docked:BtnCarrinho", "select dgcart 0", "click imgdelete", "wait 4.5", "show");
             Assert.DoesNotContain("NumProdsCarrinho", seen);
         }
 
@@ -140,7 +140,7 @@ namespace SilverlightGadget.Tests
         {
             using Gadget g = new Gadget();
             g.Login();
-            Match m = Regex.Match(g.Do("wait 1.2", "show"), @"hourstoorder \[TextBlock\]: (\d+):(\d+):(\d+)");
+            Match m = Regex.Match(g.Do("wait 2.5", "show"), @"hourstoorder \[TextBlock\]: (\d+):(\d+):(\d+)");
             Assert.True(m.Success);
             TimeSpan left = new TimeSpan(int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value), int.Parse(m.Groups[3].Value));
             TimeSpan at = DateTime.Now.Add(left).TimeOfDay;

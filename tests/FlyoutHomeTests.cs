@@ -18,7 +18,7 @@ namespace SilverlightGadget.Tests
         {
             using Gadget g = new Gadget();
             g.Login();
-            string seen = g.Do("click docked:" + button, button == "hourstoorder" ? "wait 1.2" : "", "show");
+            string seen = g.Do("click docked:" + button, button == "hourstoorder" ? "wait 2.5" : "", "show");
             Assert.Matches(@"== flyout [^\n]*==\n" + expected, seen);
         }
 

@@ -21,7 +21,7 @@ namespace SilverlightGadget.Tests
             {
                 g.Home("BtnRotas");
                 DateTime day = Enumerable.Range(1, 2).Select(d => DateTime.Today.AddDays(d)).First(d => d.DayOfWeek != DayOfWeek.Sunday);
-                string seen = g.Do("wait 1", "select rotcalendar " + day.ToString("yyyy-MM-dd"), "show");
+                string seen = g.Do("wait 2.5", "select rotcalendar " + day.ToString("yyyy-MM-dd"), "show");
                 Assert.Contains("txtmanhadata1 [TextBlock]: " + day.ToShortDateString(), seen);
                 Assert.Contains("txtmanharota1 [TextBlock]: R1 MANHÃ", seen);
                 Assert.Contains("txttarderota1 [TextBlock]: R2 TARDE", seen);

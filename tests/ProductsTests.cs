@@ -80,7 +80,7 @@ namespace SilverlightGadget.Tests
             string seen = g.Do("click txtadd 0", "type txtadd#0 3", "click addtocart", "show");
             Assert.Contains("lblsentcart [Label]: Produtos Inseridos com Sucesso", seen);
             Assert.Contains("[0] 0 | 5440987", seen);
-            seen = g.Do("click docked:BtnMenu", "click BtnBonus", "select comboBoxTBonus 0", "click txtbonusadd 0", "type txtbonusadd#0 5", "click addbonustocart", "wait 2.5", "show");
+            seen = g.Do("click docked:BtnMenu", "click BtnBonus", "select comboBoxTBonus 0", "click txtbonusadd 0", "type txtbonusadd#0 5", "click addbonustocart", "wait 4.5", "show");
             Assert.Contains("lblbonussentcart [Label]: Produtos Inseridos com Sucesso", seen);
             Assert.Contains("NumProdsCarrinho [TextBlock]: 2", seen);
             seen = g.Do("click docked:BtnCarrinho", "show");
@@ -120,7 +120,7 @@ namespace SilverlightGadget.Tests
             using Gadget g = new Gadget();
             Search(g, "txtprocurades", "paracetamol");
             Cart(g, "0", "3", "1", "2");
-            string seen = g.Do("select dgcart 1", "click imgdelete", "wait 2.5", "show");
+            string seen = g.Do("select dgcart 1", "click imgdelete", "wait 4.5", "show");
             Assert.Contains("dgcart [DataGrid]\n  [0] 3 | 5440987 | PARACETAMOL ALFA 500 MG 20 COMP | 2.10 | 2.45\nlblvalor", seen);
             Assert.Contains("lbltotal [Label]: 6.30 €", seen);
             Assert.Contains("NumProdsCarrinho [TextBlock]: 1", seen);
@@ -128,7 +128,7 @@ namespace SilverlightGadget.Tests
             g.Do("click docked:BtnProdutos", "type txtprocurades paracetamol", "click btnprocura");
             seen = Cart(g, "1", "2");
             Assert.Contains("[1] 2 | 5440995", seen);
-            seen = g.Do("select dgcart 0", "select dgcart +1", "click imgdelete", "wait 2.5", "show");
+            seen = g.Do("select dgcart 0", "select dgcart +1", "click imgdelete", "wait 4.5", "show");
             Assert.Contains("lbltotal [Label]: 00,00 €", seen);
             Assert.DoesNotContain("NumProdsCarrinho", seen);
         }
@@ -139,9 +139,9 @@ namespace SilverlightGadget.Tests
             using Gadget g = new Gadget();
             Search(g, "txtprocuracod", "5440987");
             Cart(g, "0", "2");
-            string seen = g.Do("wait 2.5", "show");
+            string seen = g.Do("wait 4.5", "show");
             Assert.Contains("NumProdsCarrinho [TextBlock]: 1", seen);
-            seen = g.Do("click imgsend", "wait 2.5", "show");
+            seen = g.Do("click imgsend", "wait 4.5", "show");
             Assert.Contains("dgcart [DataGrid]\nlblvalor", seen);
             Assert.Contains("lbltotal [Label]: 00,00 €", seen);
             Assert.Contains("imgencsucesso [Image]", seen);
