@@ -7,6 +7,13 @@ namespace SilverlightGadget.Tests
     [Collection("server")]
     public class DockedTests
     {
+        private readonly ServerFixture server;
+
+        public DockedTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
         [Fact]
         public void LoginWelcomesByNameWithThePermittedButtons()
         {
@@ -32,6 +39,25 @@ namespace SilverlightGadget.Tests
             Assert.Contains("LblValidation [Label]: " + message, seen);
             Assert.Contains("maingrid", seen);
             Assert.DoesNotContain("flyout", seen);
+        }
+
+        [Fact]
+        public void LoginWhenTheNetworkFailsSaysSo()
+        {
+            using Gadget g = new Gadget();
+            server.Stop();
+            string seen;
+            try
+            {
+                seen = g.Do("type textBoxUser farmacia", "type textBoxPass farmacia123", "click BtnLogin", "show");
+            }
+            finally
+            {
+                server.Start();
+            }
+            Assert.DoesNotContain("error", seen);
+            Assert.Contains("LblValidation [Label]: Erro", seen);
+            Assert.DoesNotContain("prgbar1", seen);
         }
 
         [Fact]

@@ -10,18 +10,30 @@ namespace SilverlightGadget.Tests
     // Starts the replacement server on 127.0.0.1 at the address of ServiceReferences.ClientConfig, once for the collection.
     public sealed class ServerFixture : IDisposable
     {
-        private readonly WebApplication server;
+        private WebApplication server;
 
         public ServerFixture()
+        {
+            Start();
+        }
+
+        // A new server over the shipped data, as after a restart.
+        public void Start()
         {
             server = WsGadgetServer.Program.Build(new string[0]);
             server.StartAsync().GetAwaiter().GetResult();
         }
 
-        public void Dispose()
+        // Stops the server, so the gadget's calls fail as when the network is down.
+        public void Stop()
         {
             server.StopAsync().GetAwaiter().GetResult();
             ((IDisposable)server).Dispose();
+        }
+
+        public void Dispose()
+        {
+            Stop();
         }
     }
 

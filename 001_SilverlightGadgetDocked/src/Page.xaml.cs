@@ -171,7 +171,9 @@ namespace SilverlightGadgetDocked
                 //se houver alguma falha na ligação
         private void InnerChannel_Faulted(object sender, EventArgs e)
         {
+            this.LblValidation.Visibility = Visibility.Visible;
             this.LblValidation.Content = "Erro de Conexão";
+            prgbar1.Visibility = Visibility.Collapsed;
         }
 
         ////comandos da página principal
@@ -214,7 +216,7 @@ namespace SilverlightGadgetDocked
         {
             // The alert flag is "CHEIO" only when the call succeeds and reports new messages.
             // Every other outcome sets "VAZIO".
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 if (e.IsNew)
                 {
@@ -294,6 +296,7 @@ namespace SilverlightGadgetDocked
         {           
             // The cart badge is refreshed from the shared gadget settings every 2 seconds.
             CarrinhoTimer.Interval = new TimeSpan(0, 0, 0, 0, 2000);
+            CarrinhoTimer.Tick -= new EventHandler(ver_carrinho);
             CarrinhoTimer.Tick += new EventHandler(ver_carrinho);
             CarrinhoTimer.Start();       
         }
@@ -308,9 +311,8 @@ namespace SilverlightGadgetDocked
 
                 if (IsolatedStorageSettings.ApplicationSettings.Contains("temprodcoop"))
                 {
-                    // Clear removes every application setting, including the remembered username,
-                    // and not only the temprodcoop marker.
-                    IsolatedStorageSettings.ApplicationSettings.Clear();
+                    // Only the marker goes; the remembered username stays.
+                    IsolatedStorageSettings.ApplicationSettings.Remove("temprodcoop");
 
                 }
              
@@ -346,6 +348,7 @@ namespace SilverlightGadgetDocked
         public void StartTimerRota()
         {
             RotaTimer.Interval = new TimeSpan(10000000); //interval is in fractions of seconds : 10 000 000 / 10 000 000 = 1 second
+            RotaTimer.Tick -= new EventHandler(timer_Tick);
             RotaTimer.Tick += new EventHandler(timer_Tick);
             RotaTimer.Start();
         }
@@ -373,6 +376,7 @@ namespace SilverlightGadgetDocked
         {
             // 120 seconds plus 2000 milliseconds gives an alert check about every 122 seconds.
             AlertasTimer.Interval = new TimeSpan(0, 0, 0, 120, 2000);
+            AlertasTimer.Tick -= new EventHandler(Each_Tick_Alertas);
             AlertasTimer.Tick += new EventHandler(Each_Tick_Alertas);
             AlertasTimer.Start();
         }
@@ -529,9 +533,9 @@ namespace SilverlightGadgetDocked
             //resultado do login
         private void DataService_loginCompleted(object sender, loginCompletedEventArgs e)
         {           
-            // VALOR 1 is success. VALOR 0 is a rejection, told apart by DESCRICAO. Any other value
-            // is shown as a generic error.
-            if (e.Result.VALOR == 1)
+            // VALOR 1 is success. VALOR 0 is a rejection, told apart by DESCRICAO. Any other value,
+            // or a call that failed, is shown as a generic error.
+            if (e.Error == null && e.Result.VALOR == 1)
             {
 
                     #region verificar_permissões
@@ -642,7 +646,7 @@ namespace SilverlightGadgetDocked
 
 
             }
-            else if (e.Result.VALOR == 0)
+            else if (e.Error == null && e.Result.VALOR == 0)
             {
                 if (e.Result.DESCRICAO == "No Permissions") //no permissions
                 {

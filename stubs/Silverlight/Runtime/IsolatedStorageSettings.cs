@@ -49,6 +49,13 @@ namespace System.IO.IsolatedStorage
             Save();
         }
 
+        public bool Remove(string key)
+        {
+            bool removed = values.Remove(key);
+            Save();
+            return removed;
+        }
+
         public void Clear()
         {
             values.Clear();
