@@ -7,6 +7,13 @@ namespace SilverlightGadget.Tests
     [Collection("server")]
     public class FlyoutHomeTests
     {
+        private readonly ServerFixture server;
+
+        public FlyoutHomeTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
         // After "== flyout": the section's panel, then what its constructor asked the server for.
         [Theory]
         [InlineData("BtnMenu", @"gridhome [\s\S]*linksgrid \[Grid\]\n  Portal do Cliente\n  Catálogo de Produtos\n  Autoridade do Medicamento")]
@@ -61,6 +68,31 @@ namespace SilverlightGadget.Tests
         {
             using Gadget g = new Gadget();
             Assert.Contains("navigate: http://portal.distribuidor.example/", g.Home("linksgrid 0"));
+        }
+
+        // With the server down, each panel stops its busy indicator and says so.
+        [Fact]
+        public void PanelsSayWhenTheNetworkFails()
+        {
+            using Gadget g = new Gadget();
+            g.Home("BtnSeguir");
+            server.Stop();
+            string seen;
+            try
+            {
+                seen = g.Do("type txtseguircodnac 3152288", "key txtseguircodnac Enter", "show", "click imgbackseguir", "click BtnPlafond", "show", "click imgback22",
+                    "click BtnAtualizar", "show", "click docked:BtnMenu", "show");
+            }
+            finally
+            {
+                server.Start();
+            }
+            Assert.DoesNotContain("script:", seen);
+            Assert.DoesNotContain("(busy", seen);
+            Assert.Contains("linksgrid [Grid]\n", seen);
+            Assert.Contains("lblwarning [Label]: Erro de Conexão", seen);
+            Assert.Contains("existenovaversao [TextBlock]: Erro de Conexão", seen);
+            Assert.Contains("txtseguirfeedback [TextBlock]: Erro de Conexão", seen);
         }
 
         [Fact]

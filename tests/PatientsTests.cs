@@ -108,6 +108,7 @@ namespace SilverlightGadget.Tests
             Assert.Contains("txtseguircodnac [TextBox]: 81\n", g.Do("type txtseguircodnac", "key txtseguircodnac D8", "key txtseguircodnac A", "key txtseguircodnac NumPad1", "show"));
             Assert.Contains("txtseguirfeedback [TextBlock]: O produto já está a ser seguido.", g.Do("type txtseguircodnac 8168617", "click btnsendseguir", "show"));
             Assert.Contains("txtseguirfeedback [TextBlock]: Código Nacional inexistente.", g.Do("type txtseguircodnac 1234567", "click btnsendseguir", "show"));
+            Assert.Contains("txtseguirfeedback [TextBlock]: Código Nacional inválido", g.Do("type txtseguircodnac 1234.56", "key txtseguircodnac Enter", "show"));
         }
 
         [Fact]

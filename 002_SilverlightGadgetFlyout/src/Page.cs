@@ -31,12 +31,12 @@ namespace SilverlightGadgetFlyout
             // where "Enter" fails the pattern, so the key is marked handled.
             if (e.Key == Key.Enter)
             {
-                // Exactly seven characters are required before anything is sent. Any other length
-                // only shows the message.
-                if (txtseguircodnac.Text.Length == 7) // Verifica se o tamanho do texto inserido na textbox é o pretendido, para chamar a função de inserção
+                // Exactly seven characters, all digits, are required before anything is sent.
+                // Anything else only shows the message.
+                int codigo;
+                if (txtseguircodnac.Text.Length == 7 && int.TryParse(txtseguircodnac.Text, out codigo)) // Verifica se o tamanho do texto inserido na textbox é o pretendido, para chamar a função de inserção
                 {
                     // Leading zeros are lost in the conversion, so "0123456" is sent as 123456.
-                    int codigo = Convert.ToInt32(txtseguircodnac.Text);
 
                     // "S" asks the service to follow the product. The type is "U" when the único
                     // box is checked and "R" otherwise.
@@ -96,11 +96,11 @@ namespace SilverlightGadgetFlyout
         /// <param name="e">Clique</param>
         private void btnsendseguir_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            // Same rule as the Enter key: exactly seven characters, otherwise only the message is
+            // Same rule as the Enter key: exactly seven digits, otherwise only the message is
             // shown.
-            if (txtseguircodnac.Text.Length == 7)
+            int codigo;
+            if (txtseguircodnac.Text.Length == 7 && int.TryParse(txtseguircodnac.Text, out codigo))
             {
-                int codigo = Convert.ToInt32(txtseguircodnac.Text);
 
                 ChamaSetSeguir(codigo, "S", chkseguirunico.IsChecked == true ? "U" : "R");
                 // Set after the call for the same reason as in the Enter path; the reply reads it
@@ -143,12 +143,11 @@ namespace SilverlightGadgetFlyout
         /// <param name="e">Tratamento de resposta</param>
         private void Setseguir_SetProdutoASeguirCompleted(object sender, SetProdutoASeguirCompletedEventArgs e)
         {
-            // Reading e.Result rethrows the error when the call failed, so the lines below assume
-            // a reply arrived.
             BusySeguir.IsBusy = false;
             // VALOR 1 marks success. For any other value the service's DESCRICAO text is shown,
-            // and the code stays in the textbox so it can be corrected.
-            if (e.Result.VALOR == 1) // Se o valor given == 1 então chama novamente a função do webservice GetProdutoASeguir para mostrar a lista de produtos a seguir
+            // or a connection error when the call failed, and the code stays in the textbox so it
+            // can be corrected.
+            if (e.Error == null && e.Result.VALOR == 1) // Se o valor given == 1 então chama novamente a função do webservice GetProdutoASeguir para mostrar a lista de produtos a seguir
             {
                 // SEGUIRATIVO holds the flag of the last request started: "S" for insert, "N" for
                 // removal. With two requests in flight, both replies report the later one.
@@ -173,7 +172,7 @@ namespace SilverlightGadgetFlyout
             }
             else
             {
-                txtseguirfeedback.Text = e.Result.DESCRICAO;
+                txtseguirfeedback.Text = e.Error == null ? e.Result.DESCRICAO : "Erro de Conexão";
             }
         }
 
@@ -267,8 +266,7 @@ namespace SilverlightGadgetFlyout
         {
             gridhome.Visibility = Visibility.Collapsed;
             gridatualizar.Visibility = Visibility.Visible;
-            // The busy indicator is cleared in Versao_versionCompleted, and only when VALOR is 1.
-            // Any other value leaves it showing.
+            // The busy indicator is cleared in Versao_versionCompleted.
             BusyAtualizar.IsBusy = true;
             SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient serv = new SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient();
             // Same 10-second operation limit as the other service calls.
@@ -305,21 +303,21 @@ namespace SilverlightGadgetFlyout
         /// <param name="e">Tratamento de resultado</param>
         private void Versao_versionCompleted(object sender, versionCompletedEventArgs e)
         {
-            // VALOR is read from e.OutPut, not from e.Result. Only a value of 1 updates the panel.
-            if (e.OutPut.VALOR == 1)
+            // VALOR is read from e.OutPut, not from e.Result. Only a value of 1 updates the panel;
+            // otherwise the service's DESCRICAO, or a connection error when the call failed, is shown.
+            if (e.Error == null && e.OutPut.VALOR == 1)
             {
                 BusyAtualizar.IsBusy = false;
 
                 versaorecente.Text = e.Result;
                 versaoinstalada.Text = SilverlightGadget.Settings["VERSION"];
 
-                // Versions compare as plain integers once the dots are removed. "1.2.3" becomes
-                // 123 and "1.2.4" becomes 124, so 1.2.4 counts as newer. This holds only while
-                // both strings share the same layout of parts and digit counts.
-                int version = Convert.ToInt32(e.Result.Replace(".", ""));
-                // VERSION must exist in the settings and hold only digits and dots, or the
-                // conversion throws.
-                int versionsettings = Convert.ToInt32(SilverlightGadget.Settings["VERSION"].Replace(".", ""));
+                // Versions compare part by part, so 1.2.4 counts as newer than 1.2.3 and 6.0
+                // newer than 5.0.1.
+                Version version = new Version(e.Result);
+                // VERSION must exist in the settings and hold two to four numbers separated by
+                // dots, or the conversion throws.
+                Version versionsettings = new Version(SilverlightGadget.Settings["VERSION"]);
 
                 // Only a strictly higher server number shows the update image. An equal or lower
                 // number hides it.
@@ -337,6 +335,11 @@ namespace SilverlightGadgetFlyout
                     imgatualizar.Visibility = Visibility.Collapsed;
                 }
 
+            }
+            else
+            {
+                BusyAtualizar.IsBusy = false;
+                existenovaversao.Text = e.Error == null ? e.OutPut.DESCRICAO : "Erro de Conexão";
             }
 
         }

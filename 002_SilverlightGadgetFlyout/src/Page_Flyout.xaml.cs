@@ -210,9 +210,9 @@ namespace SilverlightGadgetFlyout
             // service reports failure.
             BusyHome.IsBusy = false;
 
-            // Links are built only when VALOR is 1, and an empty list adds nothing. Rows are
-            // appended to the grid's existing definitions.
-            if (e.Result.VALOR == 1)
+            // Links are built only when the call succeeded with VALOR 1, and an empty list adds
+            // nothing. Rows are appended to the grid's existing definitions.
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 for (int i = 0; i < e.Links.Count; i++)
                 {
@@ -241,7 +241,7 @@ namespace SilverlightGadgetFlyout
         }
         void fundo_getAdvertisingImageCompleted(object sender, getAdvertisingImageCompletedEventArgs e)
         {
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 byte[] binimg = e.FileContent;
                 BitmapImage bInput = new BitmapImage();
@@ -260,7 +260,7 @@ namespace SilverlightGadgetFlyout
             else
             {
                 ImageBrush myBrush = new ImageBrush();
-                // Any result other than 1 falls back to the default background packaged in the
+                // A failed call or any result other than 1 falls back to the default background packaged in the
                 // SilverlightGadgetDocked assembly.
                 Uri ur = new Uri("/SilverlightGadgetDocked;component/Images/fundo.jpg", UriKind.Relative);
                 BitmapImage bInput = new BitmapImage(ur);
@@ -294,7 +294,7 @@ namespace SilverlightGadgetFlyout
 
         private void Platransf_GetPlafondTransfCompleted(object sender, GetPlafondTransfCompletedEventArgs e)
         {
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 // The spinner is cleared only on success. If this call fails, BusyPlafond stays
                 // busy until the credit limit handler clears it.
@@ -321,7 +321,7 @@ namespace SilverlightGadgetFlyout
         
         void pla_getPlafondCompleted(object sender, getPlafondCompletedEventArgs e)
         {
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 BusyPlafond.IsBusy = false;
                 plafinfogrid.Visibility = Visibility.Visible;
@@ -364,7 +364,7 @@ namespace SilverlightGadgetFlyout
                     Grid.SetColumn(tbcontent, 1);
                 }
             }
-            else if (e.Result.VALOR == -1)
+            else if (e.Error == null && e.Result.VALOR == -1)
             {
                 BusyPlafond.IsBusy = false;
                 lblwarning.Content = e.Result.DESCRICAO;
@@ -373,7 +373,7 @@ namespace SilverlightGadgetFlyout
             else
             {
                 BusyPlafond.IsBusy = false;
-                lblwarning.Content = e.Result.DESCRICAO;
+                lblwarning.Content = e.Error == null ? e.Result.DESCRICAO : "Erro de Conexão";
             }
         }
 
