@@ -681,8 +681,8 @@ namespace SilverlightGadgetDocked
         private void fundo_getAdvertisingImageCompleted(object sender, getAdvertisingImageCompletedEventArgs e)
         {
             // The cart and alert timers start only when an advertising image is available. With
-            // the local background image they are not started.
-            if (e.Result.VALOR == 1)
+            // the local background image (also after a failed call) they are not started.
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 SilverlightGadget.Flyout();
                 SilverlightGadget.Settings["MENU"] = "PUB"; 

@@ -25,6 +25,8 @@ namespace SilverlightGadgetFlyout
         void proxy2_rotaCompleted(object sender, rotaCompletedEventArgs e)
         {
             BusyRotas.IsBusy = false;
+            // A failed call leaves the panel empty; contar_rotas stays 0, so the next visit asks again.
+            if (e.Error != null) return;
             coiso = e.Result;
             contar_rotas = 1;
             try
