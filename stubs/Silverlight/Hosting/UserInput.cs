@@ -114,6 +114,11 @@ namespace Silverlight.Hosting
             {
                 box.Text += typed;
             }
+            // A Backspace that no KeyDown handler stopped erases the last character, if the box still has focus.
+            else if (box != null && !box.IsReadOnly && !down.Handled && key == System.Windows.Input.Key.Back && box == Control.focused && box.Text != "")
+            {
+                box.Text = box.Text.Substring(0, box.Text.Length - 1);
+            }
             target.Raise("KeyUp", new KeyEventArgs { Key = key, PlatformKeyCode = code });
         }
 
