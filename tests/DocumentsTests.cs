@@ -36,7 +36,8 @@ namespace SilverlightGadget.Tests
             Assert.Contains("[0] Crédito | 100206 |", seen);
             Assert.Contains("[1] Crédito | 100209 |", seen);
             Assert.DoesNotContain("Fatura |", seen);
-            seen = g.Do("select comboBox1 0", "type txtprocurafact 100205", "key txtprocurafact Enter", "show");
+            // Backspace erases a typed digit: 1002057 becomes 100205.
+            seen = g.Do("select comboBox1 0", "type txtprocurafact 1002057", "key txtprocurafact Back", "key txtprocurafact Enter", "show");
             Assert.Contains("dgenc [DataGrid]\n  [0] Fatura | 100205 |", seen);
             Assert.DoesNotContain("  [1] ", seen.Substring(seen.IndexOf("dgenc")));
             seen = g.Do("type txtprocurafact", "select dpdatafact " + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"), "click btnprocurafact", "show");

@@ -156,6 +156,9 @@ namespace SilverlightGadget.Tests
             Assert.Contains(required, g.Do("type txtnumdocrecolha 1", "type txtnumvolumes 1", "click btnsendrecolha", "show"));
             Assert.Contains(required, g.Do("select comboBoxRec 0", "click btnsendrecolha", "show"));
             Assert.Contains(required, g.Do("type txtnumdocrecolha 1", "type txtnumvolumes", "click btnsendrecolha", "show"));
+            string seen = g.Do("type txtnumdocrecolha 1", "type txtnumvolumes tres", "click btnsendrecolha", "show");
+            Assert.Contains("txtrecolhasend [TextBlock]: Número de volumes inválido.", seen);
+            Assert.DoesNotContain("(busy)", seen);
             Assert.Contains("txtrecolhasend [TextBlock]: Não foi possível marcar a recolha.", g.Do("type txtnumdocrecolha 1", "type txtnumvolumes 0", "click btnsendrecolha", "show"));
         }
 

@@ -519,11 +519,15 @@ namespace SilverlightGadgetFlyout
         private void btnsendrecolha_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             // The volume count is required here, so the "0" fallback below never applies on this
-            // path. Non-numeric text still reaches Convert.ToInt32, which throws a
-            // FormatException.
+            // path. A count that is not a whole number is refused before anything is sent.
+            int volumes;
             if (txtnumdocrecolha.Text == "" || comboBoxRec.SelectedValue == null || txtnumvolumes.Text == "")
             {
                 txtrecolhasend.Text = "Campos obrigatórios por preencher. (*)";
+            }
+            else if (!int.TryParse(txtnumvolumes.Text, out volumes))
+            {
+                txtrecolhasend.Text = "Número de volumes inválido.";
             }
             else
             {
@@ -696,9 +700,10 @@ namespace SilverlightGadgetFlyout
             {
                 btnprocurafact_Click(sender, e);
             }
-            // Tab returns before any filtering so focus can still leave the box. Enter has already
-            // started the search, but it still falls through to the filter below.
-            if (e.Key == Key.Tab)
+            // Tab returns before any filtering so focus can still leave the box, and Backspace,
+            // Delete and the arrows so the text can still be edited. Enter has already started the
+            // search, but it still falls through to the filter below.
+            if (e.Key == Key.Tab || e.Key == Key.Back || e.Key == Key.Delete || e.Key == Key.Left || e.Key == Key.Right)
             {
                 return;
             }

@@ -169,7 +169,7 @@ namespace SilverlightGadgetFlyout
                 }
                 else if (e.Result.InvoiceHeader.ORIGEM_DESC == "POR MSI")
                 {
-                    lblstate4.Content = "Encomenda efectuada por: PDA";
+                    lblstate4.Content = "Encomenda efectuada por: MSI";
                 }
                 else if (e.Result.InvoiceHeader.ORIGEM_DESC == "VD - COM MERCADORIA")
                 {
@@ -247,8 +247,9 @@ namespace SilverlightGadgetFlyout
             }
             else
             {
-                // On failure the busy indicator is left as it is and the service message is shown
-                // in place of the line count.
+                // On failure the busy indicator is cleared and the service message is shown in
+                // place of the line count.
+                BusyDocumentos.IsBusy = false;
                 lblregfound2.Visibility = Visibility.Visible;
                 lblregfound2.Content = e.Result.DESCRICAO;
             }
