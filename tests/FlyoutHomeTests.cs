@@ -81,7 +81,7 @@ namespace SilverlightGadget.Tests
             try
             {
                 seen = g.Do("type txtseguircodnac 3152288", "key txtseguircodnac Enter", "show", "click imgbackseguir", "click BtnPlafond", "show", "click imgback22",
-                    "click BtnAtualizar", "show", "click imgbackatualizar", "click BtnRotas", "show", "click docked:BtnMenu", "show");
+                    "click BtnAtualizar", "show", "click imgbackatualizar", "click BtnRotas", "show", "click docked:BtnEncomendas", "show", "click docked:BtnMenu", "show");
             }
             finally
             {
@@ -93,6 +93,7 @@ namespace SilverlightGadget.Tests
             Assert.Contains("lblwarning [Label]: Erro de Conexão", seen);
             Assert.Contains("existenovaversao [TextBlock]: Erro de Conexão", seen);
             Assert.Contains("txtseguirfeedback [TextBlock]: Erro de Conexão", seen);
+            Assert.Contains("lbldocs [Label]: Nenhum documento encontrado", seen);
         }
 
         [Fact]

@@ -104,8 +104,8 @@ namespace SilverlightGadget.Tests
             g.Home("BtnSeguir");
             Assert.Contains("txtseguirfeedback [TextBlock]: Código Nacional inválido", g.Do("type txtseguircodnac 123456", "click btnsendseguir", "show"));
             Assert.Contains("txtseguirfeedback [TextBlock]: Código Nacional inválido", g.Do("type txtseguircodnac 12345678", "key txtseguircodnac Enter", "show"));
-            // Only digits get into the box.
-            Assert.Contains("txtseguircodnac [TextBox]: 81\n", g.Do("type txtseguircodnac", "key txtseguircodnac D8", "key txtseguircodnac A", "key txtseguircodnac NumPad1", "show"));
+            // Only digits get into the box, and Backspace still erases.
+            Assert.Contains("txtseguircodnac [TextBox]: 8\n", g.Do("type txtseguircodnac", "key txtseguircodnac D8", "key txtseguircodnac A", "key txtseguircodnac NumPad1", "key txtseguircodnac Back", "show"));
             Assert.Contains("txtseguirfeedback [TextBlock]: O produto já está a ser seguido.", g.Do("type txtseguircodnac 8168617", "click btnsendseguir", "show"));
             Assert.Contains("txtseguirfeedback [TextBlock]: Código Nacional inexistente.", g.Do("type txtseguircodnac 1234567", "click btnsendseguir", "show"));
             Assert.Contains("txtseguirfeedback [TextBlock]: Código Nacional inválido", g.Do("type txtseguircodnac 1234.56", "key txtseguircodnac Enter", "show"));

@@ -19,7 +19,7 @@ namespace SilverlightGadgetFlyout
             BusyMensagens.IsBusy = false;
 
             // Any status other than 1 empties the detail grid instead of keeping stale lines.
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 dginfoclidet.ItemsSource = e.InfoLines;
             }
@@ -63,7 +63,7 @@ namespace SilverlightGadgetFlyout
 
         private void Notificacao_lida_setReadMensagemCompleted(object sender, setReadMensagemCompletedEventArgs e)
         {
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 ws_sidebargadgetssl_newSoapClient notificacao = new ws_sidebargadgetssl_newSoapClient();
                 notificacao.getClientMessagesCompleted += new EventHandler<getClientMessagesCompletedEventArgs>(Notificacao_dp_lido_getClientMessagesCompleted);
@@ -84,7 +84,7 @@ namespace SilverlightGadgetFlyout
         {
             BusyMensagens.IsBusy = false;
 
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 dgnotificacoes.ItemsSource = e.Info_list;
             }
@@ -124,7 +124,7 @@ namespace SilverlightGadgetFlyout
 
         private void Marca_lida_setReadMensagemCompleted(object sender, setReadMensagemCompletedEventArgs e)
         {
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 ws_sidebargadgetssl_newSoapClient notificacao = new ws_sidebargadgetssl_newSoapClient();
                 notificacao.getClientMessagesCompleted += new EventHandler<getClientMessagesCompletedEventArgs>(info_dp_lido_getClientMessagesCompleted);
@@ -141,7 +141,7 @@ namespace SilverlightGadgetFlyout
         {
             BusyMensagens.IsBusy = false;
 
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 dginfocli.ItemsSource = e.Info_list;
 
@@ -165,7 +165,7 @@ namespace SilverlightGadgetFlyout
                 
         private void limitesms_getNumberOfSMSCompleted(object sender, getNumberOfSMSCompletedEventArgs e)                
         {
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 txtnumbersms.Text = e.Message;
 
@@ -230,12 +230,12 @@ namespace SilverlightGadgetFlyout
         {
             // 1 means there are results and -1 means none. Any other value leaves the previous
             // grid contents in place and shows only "Erro."
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 dgalertas.ItemsSource = e.AlertsList;
                 txtresultalert.Content = "";
             }
-            else if (e.Result.VALOR == -1)
+            else if (e.Error == null && e.Result.VALOR == -1)
             {
                 txtresultalert.Content = "Sem resultados";
                 dgalertas.ItemsSource = e.AlertsList;
@@ -323,7 +323,7 @@ namespace SilverlightGadgetFlyout
         {
             // The form is cleared only after the service confirms the alert. On failure, the
             // fields stay filled and the service's DESCRICAO is shown instead.
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 txtnomeremetente.Text = "";
                 txtnomecli.Text = "";
@@ -337,7 +337,7 @@ namespace SilverlightGadgetFlyout
             }
             else
             {
-                txtsendalert.Text = e.Result.DESCRICAO;
+                txtsendalert.Text = e.Error == null ? e.Result.DESCRICAO : "Erro de Conexão";
             }
         }
 
@@ -386,12 +386,12 @@ namespace SilverlightGadgetFlyout
 
         private void pesquisaalertas_getAlertCompleted(object sender, getAlertCompletedEventArgs e)
         {
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 dgalertas.ItemsSource = e.AlertsList;
                 txtresultalert.Content = "";
             }
-            else if (e.Result.VALOR == -1)
+            else if (e.Error == null && e.Result.VALOR == -1)
             {
                 txtresultalert.Content = "Sem resultados";
                 dgalertas.ItemsSource = e.AlertsList;
@@ -421,7 +421,7 @@ namespace SilverlightGadgetFlyout
         {
             BusyMensagens.IsBusy = false;
 
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 // The grid is not refreshed after a cancel, so the cancelled alert keeps its old
                 // status until the next search.
@@ -448,7 +448,7 @@ namespace SilverlightGadgetFlyout
         {
             BusyMensagens.IsBusy = false;
 
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 txtrecolhasend.Text = "";
                 // The same reason list feeds both the booking combo and the search filter, so the
@@ -500,12 +500,12 @@ namespace SilverlightGadgetFlyout
             // matches, while the grid is still bound to the returned list.
             BusyMensagens.IsBusy = false;
 
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 dgrecolha.ItemsSource = e.RecolhasList;
                 txtresultrecolha.Content = "";
             }
-            else if (e.Result.VALOR == -1)
+            else if (e.Error == null && e.Result.VALOR == -1)
             {
                 txtresultrecolha.Content = "Sem resultados";
                 dgrecolha.ItemsSource = e.RecolhasList;
@@ -553,7 +553,7 @@ namespace SilverlightGadgetFlyout
         {
             BusyMensagens.IsBusy = false;
 
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 txtnumdocrecolha.Text = "";
                 txtobsrecolha.Text = "";
@@ -613,12 +613,12 @@ namespace SilverlightGadgetFlyout
         {
             BusyMensagens.IsBusy = false;
 
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 dgrecolha.ItemsSource = e.RecolhasList;
                 txtresultrecolha.Content = "";
             }
-            else if (e.Result.VALOR == -1)
+            else if (e.Error == null && e.Result.VALOR == -1)
             {
                 txtresultrecolha.Content = "Sem resultados";
                 dgrecolha.ItemsSource = e.RecolhasList;
@@ -665,7 +665,7 @@ namespace SilverlightGadgetFlyout
 
             // This handler checks OutPut.VALOR, while the returned list comes back in Result. The
             // other service calls in this file report their status through Result.VALOR instead.
-            if (e.OutPut.VALOR == 1)
+            if (e.Error == null && e.OutPut.VALOR == 1)
             {
                 INVOICE_HEADER objdoc = new INVOICE_HEADER();
                 

@@ -79,9 +79,9 @@ namespace SilverlightGadgetFlyout
         private void proxy3_getDocumentCompleted(object sender, getDocumentCompletedEventArgs e)
         {
             BusyDocumentos.IsBusy = false;
-            // VALOR equal to 1 is treated as success. Any other value takes the message path
-            // below.
-            if (e.OutPut.VALOR == 1)
+            // VALOR equal to 1 is treated as success. Any other value, or a failed call, takes the
+            // message path below.
+            if (e.Error == null && e.OutPut.VALOR == 1)
             {
                 INVOICE_LINE detalhe = new INVOICE_LINE();
                 PagedCollectionView listaencomenda = new PagedCollectionView(e.Result.InvoiceLines);
@@ -204,7 +204,7 @@ namespace SilverlightGadgetFlyout
             {
                 // On failure the service description is split on spaces and bound as rows, so the
                 // grid shows one word per row.
-                dgencdetalhe.ItemsSource = e.OutPut.DESCRICAO.Split(' ');
+                dgencdetalhe.ItemsSource = (e.Error == null ? e.OutPut.DESCRICAO : "Erro de Conexão").Split(' ');
             }
         }
 
@@ -236,7 +236,7 @@ namespace SilverlightGadgetFlyout
 
         private void xpto_getPdfDocumentCompleted(object sender, getPdfDocumentCompletedEventArgs e)
         {
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 // The PDF bytes are held in the field until the user saves. Saving does nothing
                 // while this is still null.
@@ -251,7 +251,7 @@ namespace SilverlightGadgetFlyout
                 // place of the line count.
                 BusyDocumentos.IsBusy = false;
                 lblregfound2.Visibility = Visibility.Visible;
-                lblregfound2.Content = e.Result.DESCRICAO;
+                lblregfound2.Content = e.Error == null ? e.Result.DESCRICAO : "Erro de Conexão";
             }
         }
 
@@ -401,7 +401,7 @@ namespace SilverlightGadgetFlyout
             // previous search when the call fails.
             Products = new ObservableCollection<PRODUCT>();
 
-            if (e.OutPut.VALOR == 1)
+            if (e.Error == null && e.OutPut.VALOR == 1)
             {
                 Products = e.Result;
                 dgprod.ItemsSource = Products;

@@ -53,9 +53,10 @@ namespace SilverlightGadgetFlyout
 
             }
 
-            // Tab leaves before the filter. Otherwise its name would fail the pattern and focus
-            // could not move out of the textbox.
-            if (e.Key == Key.Tab)
+            // Tab leaves before the filter, and so do Backspace, Delete and the arrows. Otherwise
+            // their names would fail the pattern, and focus could not move out of the textbox nor
+            // the text be edited.
+            if (e.Key == Key.Tab || e.Key == Key.Back || e.Key == Key.Delete || e.Key == Key.Left || e.Key == Key.Right)
             {
                 return;
             }
