@@ -7,7 +7,7 @@ namespace SilverlightGadgetFlyout
 {
     /// <summary>
     /// Visible only for the exact uppercase availability text "ENTREGA MAIS TARDE"; a difference in
-    /// case or spacing collapses it, and null throws.
+    /// case or spacing collapses it, and so does null.
     /// </summary>
     public class BlueVisibilityConverter : IValueConverter
     {
@@ -16,7 +16,7 @@ namespace SilverlightGadgetFlyout
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) 
         {
             bool isVisible = false;
-            if (value.ToString() == "ENTREGA MAIS TARDE")
+            if (System.Convert.ToString(value) == "ENTREGA MAIS TARDE")
             {
                 isVisible = true;              
             }

@@ -16,7 +16,7 @@ namespace SilverlightGadgetFlyout
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) 
         {
             bool isVisible = false;
-            if (value.ToString() == "DISPONÍVEL")
+            if (System.Convert.ToString(value) == "DISPONÍVEL")
             {
                 isVisible = true;              
             }

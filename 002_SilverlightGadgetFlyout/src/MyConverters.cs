@@ -206,9 +206,9 @@ namespace SilverlightGadgetFlyout
                 }
                 else
                 {
-                    // The euro sign is appended to the original string, so an input that already
-                    // ends in "€" would show it twice, e.g. "5.00 € €".
-                    pvpbonus = pvp + " €";
+                    // The euro sign is appended to the original string without any sign it
+                    // already had, so "5.00 €" stays "5.00 €".
+                    pvpbonus = pvp.Replace("€", "").Trim() + " €";
                 }
 
             }

@@ -7,7 +7,7 @@ namespace SilverlightGadgetFlyout
 {
     /// <summary>
     /// Counterpart of TemSugesConverter: visible only for exactly "N". Any other value, including
-    /// "S", collapses it, and a null value throws.
+    /// "S" or null, collapses it.
     /// </summary>
     public class NaoTemSugesConverter : IValueConverter
     {
@@ -16,7 +16,7 @@ namespace SilverlightGadgetFlyout
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) 
         {
             bool isVisible = false;
-            if (value.ToString() == "N")
+            if (System.Convert.ToString(value) == "N")
             {
                 isVisible = true;              
             }

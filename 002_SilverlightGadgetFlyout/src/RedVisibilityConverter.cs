@@ -16,7 +16,7 @@ namespace SilverlightGadgetFlyout
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) 
         {
             bool isVisible = false;
-            if (value.ToString() == "ESGOTADO")
+            if (System.Convert.ToString(value) == "ESGOTADO")
             {
                 isVisible = true;              
             }

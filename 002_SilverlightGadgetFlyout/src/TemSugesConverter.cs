@@ -6,8 +6,8 @@ using System.Globalization;
 namespace SilverlightGadgetFlyout
 {
     /// <summary>
-    /// Visible only when the value is exactly "S". value.ToString() throws on null, and no
-    /// try/catch guards it here.
+    /// Visible only when the value is exactly "S"; a null value reads as empty text and
+    /// collapses it.
     /// </summary>
     public class TemSugesConverter : IValueConverter
     {
@@ -16,7 +16,7 @@ namespace SilverlightGadgetFlyout
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) 
         {
             bool isVisible = false;
-            if (value.ToString() == "S")
+            if (System.Convert.ToString(value) == "S")
             {
                 isVisible = true;              
             }

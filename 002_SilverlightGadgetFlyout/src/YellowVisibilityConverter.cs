@@ -7,8 +7,8 @@ using System.Globalization;
 namespace SilverlightGadgetFlyout
 {
     /// <summary>
-    /// Visible only for the exact text "A CONFIRMAR"; a null value throws because ToString is
-    /// called without a check.
+    /// Visible only for the exact text "A CONFIRMAR"; a null value reads as empty text and
+    /// collapses it.
     /// </summary>
     public class YellowVisibilityConverter : IValueConverter
     {
@@ -17,7 +17,7 @@ namespace SilverlightGadgetFlyout
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) 
         {
             bool isVisible = false;
-            if (value.ToString() == "A CONFIRMAR")
+            if (System.Convert.ToString(value) == "A CONFIRMAR")
             {
                 isVisible = true;              
             }
