@@ -6,6 +6,13 @@ namespace SilverlightGadget.Tests
     [Collection("server")]
     public class CampaignTests
     {
+        private readonly ServerFixture server;
+
+        public CampaignTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
         [Fact]
         public void CampaignProductsByTypeAndSearch()
         {
@@ -40,7 +47,7 @@ namespace SilverlightGadget.Tests
             }
         }
 
-        // Nothing typed; a quantity the server refuses, with its reason.
+        // Nothing typed; a quantity the server refuses, with its reason; the quantity mended, the order goes.
         [Fact]
         public void CampaignOrderRefusals()
         {
@@ -50,6 +57,8 @@ namespace SilverlightGadget.Tests
                 Assert.Contains("lblcampanhasentcart [TextBlock]: Não há produtos para inserir", g.Do("click addcampanhatocart", "show"));
                 string seen = g.Do("click txtcampanhaadd 0", "type txtcampanhaadd 2", "click addcampanhatocart", "show");
                 Assert.Contains("lblcampanhasentcart [TextBlock]: A quantidade mínima do produto 5440987 é 12.", seen);
+                seen = g.Do("click txtcampanhaadd 0", "type txtcampanhaadd 12", "click addcampanhatocart", "show");
+                Assert.Contains("lblcampanhasentcart [TextBlock]: Campanha enviada com sucesso", seen);
             }
         }
 
@@ -63,6 +72,28 @@ namespace SilverlightGadget.Tests
                 Assert.Contains("saved: ", g.Do("click lbldescarregafolhetocampanha"));
                 Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(g.Folder, "saved", "Folheto_C1.pdf")));
                 Assert.Contains("lblfolhetocampanha [TextBlock]", g.Show());
+            }
+        }
+
+        // The campaign types fail to load; a search then.
+        [Fact]
+        public void CampaignsWhenTheNetworkFails()
+        {
+            using (Gadget g = new Gadget())
+            {
+                g.Home();
+                server.Stop();
+                string seen;
+                try
+                {
+                    seen = g.Do("click BtnCampanhas", "click imgsearchcampanhas", "show");
+                }
+                finally
+                {
+                    server.Start();
+                }
+                Assert.DoesNotContain("error", seen, StringComparison.OrdinalIgnoreCase);
+                Assert.DoesNotContain("(busy", seen);
             }
         }
 

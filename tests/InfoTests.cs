@@ -7,6 +7,13 @@ namespace SilverlightGadget.Tests
     [Collection("server")]
     public class InfoTests
     {
+        private readonly ServerFixture server;
+
+        public InfoTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
         // Selects year, month and type of the summaries panel (each change reloads once a load succeeded).
         private static string Month(Gadget g, DateTime month, int type)
         {
@@ -84,6 +91,27 @@ namespace SilverlightGadget.Tests
             {
                 g.Home("BtnResumos");
                 Assert.DoesNotContain("RES-", Month(g, DateTime.Today.AddYears(-9), 0));
+            }
+        }
+
+        [Fact]
+        public void SummariesWhenTheNetworkFails()
+        {
+            using (Gadget g = new Gadget())
+            {
+                g.Home();
+                server.Stop();
+                string seen;
+                try
+                {
+                    seen = g.Do("click BtnResumos", "show");
+                }
+                finally
+                {
+                    server.Start();
+                }
+                Assert.DoesNotContain("error", seen, StringComparison.OrdinalIgnoreCase);
+                Assert.DoesNotContain("(busy", seen);
             }
         }
     }

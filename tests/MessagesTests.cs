@@ -172,5 +172,32 @@ namespace SilverlightGadget.Tests
             Assert.Contains("txtresultrecolha [Label]: Sem resultados", seen);
             Assert.Contains("dgrecolha [DataGrid]\ntxtresultrecolha", seen);
         }
+
+        private readonly ServerFixture server;
+
+        public MessagesTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
+        // Both lists fail to load; the received grid then gains focus with no row.
+        [Fact]
+        public void MessagesWhenTheNetworkFails()
+        {
+            using Gadget g = new Gadget();
+            g.Home();
+            server.Stop();
+            string seen;
+            try
+            {
+                seen = g.Do("click BtnMensagens", "click tabentrada", "click dginfocli", "show");
+            }
+            finally
+            {
+                server.Start();
+            }
+            Assert.DoesNotContain("error", seen, StringComparison.OrdinalIgnoreCase);
+            Assert.DoesNotContain("(busy", seen);
+        }
     }
 }

@@ -76,8 +76,8 @@ namespace SilverlightGadgetFlyout
                 {
 
                     // VALOR 1 means the list is valid. Any other value puts the service's
-                    // description text into the grid instead.
-                    if (e.Result.VALOR == 1)
+                    // description text into the grid instead; a failed call empties it.
+                    if (e.Error == null && e.Result.VALOR == 1)
                     {
                         dgres.ItemsSource = e.Lista;
 
@@ -85,7 +85,7 @@ namespace SilverlightGadgetFlyout
                     }
                     else 
                     {
-                        dgres.ItemsSource = e.Result.DESCRICAO;
+                        dgres.ItemsSource = e.Error == null ? e.Result.DESCRICAO : "";
                     }
                     BusyResumos.IsBusy = false;
 
@@ -139,7 +139,7 @@ namespace SilverlightGadgetFlyout
 
                 private void Pdfresumos_getPdfResumosAvisosCompleted(object sender, ws_gadget_new.getPdfResumosAvisosCompletedEventArgs e)
                 {
-                    if (e.Result.VALOR == 1)
+                    if (e.Error == null && e.Result.VALOR == 1)
                     {
 
                         // The bytes are held until the user clicks the save icon. This is needed
@@ -155,7 +155,7 @@ namespace SilverlightGadgetFlyout
                     else
                     {
                         BusyResumos.IsBusy = false;
-                        dgres.ItemsSource = e.Result.DESCRICAO;
+                        dgres.ItemsSource = e.Error == null ? e.Result.DESCRICAO : "";
                     }
                     // This restores the generic busy text that was replaced while the file was
                     // being produced.
@@ -226,10 +226,10 @@ namespace SilverlightGadgetFlyout
                 {
                     try
                     {
-                        if (e.Result.VALOR == 1)
+                        BusyCampanhas.IsBusy = false;
+                        if (e.Error == null && e.Result.VALOR == 1)
                         {
 
-                            BusyCampanhas.IsBusy = false;
                             comboBoxTCampanhas.ItemsSource = e.TiposCondicoes;
                             // Setting SelectedValue below raises
                             // comboBoxTCampanhas_SelectionChanged. With MENU already "Campanhas",
@@ -268,7 +268,7 @@ namespace SilverlightGadgetFlyout
                     proxy.GetBonusCompleted += Campanhas_GetBonusCompleted;
                     // The search box text goes with the type, so an empty box sends an empty
                     // filter string.
-                    proxy.GetBonusAsync(strlogin,comboBoxTCampanhas.SelectedValue.ToString(),campanhasearchbox.Text);
+                    proxy.GetBonusAsync(strlogin,Convert.ToString(comboBoxTCampanhas.SelectedValue),campanhasearchbox.Text);
                 }
 
                 void Campanhas_GetBonusCompleted(object sender, ws_gadget_new.GetBonusCompletedEventArgs e)
@@ -278,13 +278,13 @@ namespace SilverlightGadgetFlyout
                     // The previous product list is dropped before the result is examined.
                     Products_Campanhas = new ObservableCollection<ws_gadget_new.PRODUCT_BONUS>();
 
-                    if (e.Result.VALOR == 1)
+                    if (e.Error == null && e.Result.VALOR == 1)
                     {
                         Products_Campanhas = e.Bonus;
                         dgcampanhas.ItemsSource = Products_Campanhas;
                         regnumprod = e.Bonus.Count;
-                        // The campaign message shown is taken from the first product row.
-                        lblcampanhamsg.Text = e.Bonus[0].MSG;
+                        // The campaign message shown is taken from the first product row, if any.
+                        lblcampanhamsg.Text = e.Bonus.Count > 0 ? e.Bonus[0].MSG : "";
                         // The add-to-cart button accepts clicks only while a successful product
                         // list is shown.
                         addcampanhatocart.IsHitTestVisible = true;
@@ -337,7 +337,7 @@ namespace SilverlightGadgetFlyout
                     // Sold-out products, meaning STOCK contains "ESGOTADO", are drawn in gray. The
                     // matching UnloadingRow handler undoes this before the row is reused for
                     // another item.
-                    if (selectedItem != null && selectedItem.STOCK.Contains("ESGOTADO"))
+                    if (selectedItem != null && selectedItem.STOCK != null && selectedItem.STOCK.Contains("ESGOTADO"))
                     {
                         e.Row.Foreground = new SolidColorBrush(Colors.Gray);
                     }
@@ -375,7 +375,7 @@ namespace SilverlightGadgetFlyout
 
                     ws_gadget_new.PRODUCT_BONUS selectedItem = e.Row.DataContext as ws_gadget_new.PRODUCT_BONUS;
 
-                    if (selectedItem != null && selectedItem.STOCK.Contains("ESGOTADO"))
+                    if (selectedItem != null && selectedItem.STOCK != null && selectedItem.STOCK.Contains("ESGOTADO"))
                     {
                         // A reused row would otherwise keep the gray colour of a sold-out product
                         // it showed before.
@@ -401,6 +401,7 @@ namespace SilverlightGadgetFlyout
                     lblcampanharegfound.Visibility = Visibility.Collapsed;
 
                     int produtosinseridos = 0;
+                    Prodcampanha.Clear();
                     if (Products_Campanhas == null)
                     {
                         lblcampanhasentcart.Visibility = Visibility.Visible;
@@ -442,8 +443,8 @@ namespace SilverlightGadgetFlyout
                         }
                     }
 
-                    // Prodcampanha is not cleared here. Lines from earlier clicks remain and are
-                    // sent again until a send succeeds and clears the list.
+                    // Prodcampanha was cleared above, so it holds only the lines of this click,
+                    // even after a send that failed.
                     if (Prodcampanha.Count > 0)
                     {
                         BusyCampanhas.IsBusy = true;
@@ -461,14 +462,14 @@ namespace SilverlightGadgetFlyout
                     // There are two levels of status. Result is the outcome of the service call,
                     // and Resultado is whether the order itself was accepted; its DESCRICAO is
                     // shown when it was not.
-                    if (e.Result.VALOR == 1)
+                    if (e.Error == null && e.Result.VALOR == 1)
                     {
                         if (e.Resultado.VALOR == 1)
                         {
                             lblcampanhasentcart.Visibility = Visibility.Visible;
                             lblcampanhasentcart.Text = "Campanha enviada com sucesso";
-                            // The pending lines are cleared only after the order is accepted, so a
-                            // failed send keeps them for the next attempt.
+                            // The pending lines are cleared once the order is accepted; the next
+                            // click builds them again from the quantities shown.
                             Prodcampanha.Clear();
                         }
                         else
@@ -499,7 +500,7 @@ namespace SilverlightGadgetFlyout
 
                 private void Pdfcampanha_GetPDFCampanhaCompleted(object sender, ws_gadget_new.GetPDFCampanhaCompletedEventArgs e)
                 {
-                    if (e.Result.VALOR == 1)
+                    if (e.Error == null && e.Result.VALOR == 1)
                     {
 
                         // The leaflet bytes and name are held for the download link. The link swap
@@ -515,6 +516,7 @@ namespace SilverlightGadgetFlyout
                     else
                     {
                         BusyCampanhas.IsBusy = false;
+                        lblcampanhasentcart.Visibility = Visibility.Visible;
                         lblcampanhasentcart.Text = "Não foi possível obter o folheto";
                     }
                     // This restores the generic busy text after the file request.
@@ -579,7 +581,7 @@ namespace SilverlightGadgetFlyout
                 {
                     BusyMensagens.IsBusy = false;
 
-                    if (e.Result.VALOR == 1)
+                    if (e.Error == null && e.Result.VALOR == 1)
                     {
                         dgnotificacoes.ItemsSource = e.Info_list;
                         // Selecting the first row and focusing the grid raises the grid's
@@ -616,7 +618,7 @@ namespace SilverlightGadgetFlyout
                 {
                     BusyMensagens.IsBusy = false;
 
-                    if (e.Result.VALOR == 1)
+                    if (e.Error == null && e.Result.VALOR == 1)
                     {
                         dginfocli.ItemsSource = e.Info_list;
                         // Selecting and focusing the first row makes dginfocli_GotFocus load its
@@ -794,7 +796,7 @@ namespace SilverlightGadgetFlyout
                     BusyMensagens.IsBusy = false;
                     // On failure the detail grid stays empty. It was already cleared before the
                     // request.
-                    if (e.Result.VALOR == 1)
+                    if (e.Error == null && e.Result.VALOR == 1)
                     {
                         dgnotificacoesdet.ItemsSource = e.InfoLines;
 
