@@ -756,7 +756,8 @@ namespace SilverlightGadgetFlyout
                     int e_vazio = 0;
 
                     // The rows are counted only to learn whether the list has any items. The
-                    // detail request is sent only when the count is above zero.
+                    // detail request is sent only when the count is above zero; else the busy
+                    // indicator goes off here.
                     foreach (Object selectItem in dgnotificacoes.ItemsSource)
                     {
                         var test = (ws_gadget_new.AlertClient)selectItem;
@@ -785,7 +786,10 @@ namespace SilverlightGadgetFlyout
                         decimal thisID = decimal.Parse(idinfomen, CultureInfo.InvariantCulture);
                         proxy.GetClientMessagesLinesAsync(strlogin, thisID, origemids);
                     }
-                   
+                    else
+                    {
+                        BusyMensagens.IsBusy = false;
+                    }
                        
                 }	 
 
