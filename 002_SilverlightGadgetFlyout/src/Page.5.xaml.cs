@@ -453,7 +453,7 @@ namespace SilverlightGadgetFlyout
             {
                 // Sold-out rows are greyed. Rows are recycled, so UnloadingRow has to reset the
                 // colour.
-                if (row.STOCK.Contains("ESGOTADO"))
+                if (row.STOCK != null && row.STOCK.Contains("ESGOTADO"))
                 {
                     e.Row.Foreground = new SolidColorBrush(Colors.Gray);
                 }
@@ -505,7 +505,7 @@ namespace SilverlightGadgetFlyout
             PRODUCT row = e.Row.DataContext as PRODUCT;
             if (row != null)
             {
-                if (row.STOCK.Contains("ESGOTADO"))
+                if (row.STOCK != null && row.STOCK.Contains("ESGOTADO"))
                 {
                     // This puts back the default colour on sold-out rows before the row is reused
                     // for other data.
