@@ -55,6 +55,9 @@ namespace SilverlightGadget.Tests
             Assert.Contains("txtutentefeedback [TextBlock]: Quantidade inválida", g.Do("click btnsendutente", "show"));
             Assert.Contains("txtutentefeedback [TextBlock]: Preencha o nome do utente", AddEvent(g, "", "5440987", "1"));
             Assert.Contains("txtutentefeedback [TextBlock]: Código Nacional tem de ter 7 algarismos", AddEvent(g, "Rui", "544098", "1"));
+            // A dot gets past the key filter; it is no whole number.
+            Assert.Contains("txtutentefeedback [TextBlock]: Quantidade inválida", AddEvent(g, "Rui", "5440987", "1.5"));
+            Assert.Contains("txtutentefeedback [TextBlock]: Código Nacional tem de ter 7 algarismos", AddEvent(g, "Rui", "54409.7", "1"));
             Assert.Contains("txtutentefeedback [TextBlock]: Quantidade inválida", AddEvent(g, "Rui", "5440987", "0"));
             Assert.Contains("txtutentefeedback [TextBlock]: Deve selecionar a repetição", g.Do("type txtutenteqtd 1", "uncheck chkutentediafixo", "click btnsendutente", "show"));
             string seen = g.Do("check chkutentemensal", "select txtutentevalidade " + DateTime.Today.ToString("yyyy-MM-dd"), "click btnsendutente", "show");
@@ -62,6 +65,8 @@ namespace SilverlightGadget.Tests
             seen = g.Do("select txtutentevalidade " + DateTime.Today.AddDays(7).ToString("yyyy-MM-dd"), "type txtutentecodnacional 1234567", "key txtutentecodnacional Enter", "show");
             Assert.Contains("txtutentefeedback [TextBlock]: Código Nacional inexistente.", seen);
             Assert.DoesNotContain("| Rui |", seen);
+            // Only digits get into the quantity box.
+            Assert.Contains("txtutenteqtd [TextBox]: 12\n", g.Do("type txtutenteqtd", "key txtutenteqtd D1", "key txtutenteqtd A", "key txtutenteqtd D", "key txtutenteqtd NumPad2", "show"));
         }
 
         [Fact]

@@ -57,6 +57,10 @@ namespace SilverlightGadget.Tests
             Assert.Contains("1 Registo Encontrado", seen);
             Assert.Contains("[0] 0 | 2381285 | IBUPROFENO ALFA", seen);
             Assert.DoesNotContain("| 8168617 |", seen);
+            // Again, with the box already checked.
+            seen = g.Do("click alternativas 0", "show");
+            Assert.Contains("1 Registo Encontrado", seen);
+            Assert.DoesNotContain("| 8168617 |", seen);
         }
 
         [Fact]
@@ -168,6 +172,9 @@ namespace SilverlightGadget.Tests
             using Gadget g = new Gadget();
             Search(g, "txtprocurades", "paracetamol");
             Assert.Contains("lblsentcart [Label]: Não há produtos para inserir", g.Do("click addtocart", "show"));
+            // After a search that found nothing, from a product's detail.
+            Assert.DoesNotContain("error:", g.Do("click imginfo 0", "type txtprocurades zzzz", "click btnprocura", "click img_back_search", "click addtocart"));
+            g.Do("type txtprocurades paracetamol", "click btnprocura");
             Cart(g, "0", "1");
             Assert.Contains("lblmsg [Label]: Não há produtos selecionados", g.Do("click imgdelete", "show"));
         }

@@ -135,11 +135,10 @@ namespace SilverlightGadgetFlyout
     private void Getbi_GetProdutosBICompleted(object sender, SilverlightGadgetUtilities.ws_gadget_new.GetProdutosBICompletedEventArgs e)
     {
         
-        // When VALOR is not 1 the busy indicator is never cleared and the grid keeps its previous
-        // rows.
+        // When VALOR is not 1 the grid is cleared and the service's own description is shown.
+        BusyProdutos.IsBusy = false;
         if (e.Result.VALOR == 1)
         {
-        BusyProdutos.IsBusy = false;
         if(e.DadosBi.Count>0)
         {
         dgprodvendas.ItemsSource = e.DadosBi; // DataGrid
@@ -151,6 +150,11 @@ namespace SilverlightGadgetFlyout
         dgprodvendas.ItemsSource = "";
         txtprodbi.Text = "Nos últimos meses não foram efetuadas compras deste produto!";
         }
+        }
+        else
+        {
+        dgprodvendas.ItemsSource = "";
+        txtprodbi.Text = e.Result.DESCRICAO;
         }
     }
 
@@ -191,8 +195,9 @@ namespace SilverlightGadgetFlyout
                 lblregfound.Text = n.ToString() + " Registos Encontrados";
                 }
                 // Checking the box fires chkbox_apenas_stk_Checked, which replaces the grid source
-                // with only in-stock products and rewrites the count label. If the box was already
-                // checked no event fires, so the full list stays shown.
+                // with only in-stock products and rewrites the count label. The box is unchecked
+                // first so that the event also fires when it was already checked.
+                chkbox_apenas_stk.IsChecked = false;
                 chkbox_apenas_stk.IsChecked = true;
                 
             }
@@ -282,11 +287,10 @@ namespace SilverlightGadgetFlyout
             }
             int npass = 0;
 
-            // The loop runs to regnumprod, the count from the last search, not the size of the
-            // filtered grid, so lines hidden by the stock filter are still added if they hold a
-            // quantity. If Products is null the message above is shown but this loop still indexes
-            // Products.
-            for (int i = 0; i < regnumprod; i++)
+            // The loop runs over all of Products, not the filtered grid, so lines hidden by the
+            // stock filter are still added if they hold a quantity. If Products is null the message
+            // above is shown and the loop does not run.
+            for (int i = 0; i < (Products == null ? 0 : Products.Count); i++)
             {
                 if (Products[i].QTY > 0 && Products[i].QTY.ToString() != "" && Products[i].QTY.ToString() != "0") // verifica na datagrid para ver se existem registos com QUANTIDADE preenchida
                 {
@@ -446,6 +450,7 @@ namespace SilverlightGadgetFlyout
         txtprocuracod.Text = codacesso;
         txtprocurades.Text = "";
         txtprocuradci.Text = "";
+        chkbox_apenas_stk.IsChecked = false;
 
         SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient client = new SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient();
         client.InnerChannel.OperationTimeout = new System.TimeSpan(0, 0, 20); // Aumentar tempo de procura do serviço, para evitar timeout
@@ -555,9 +560,10 @@ namespace SilverlightGadgetFlyout
 
         try
         {
-            // If removing one row throws, the whole foreach stops and the empty catch hides it, so
-            // any remaining selected rows stay in the cart.
-            foreach (SilverlightGadgetUtilities.ws_gadget_new.ORDER_LINES row in dgcart.SelectedItems)
+            // The selection is copied first, because each removal also removes the row from
+            // dgcart.SelectedItems. If removing one row throws, the whole foreach stops and the
+            // empty catch hides it, so any remaining selected rows stay in the cart.
+            foreach (SilverlightGadgetUtilities.ws_gadget_new.ORDER_LINES row in dgcart.SelectedItems.Cast<ORDER_LINES>().ToList())
             {
                 // Procurar nas variáveis Prodcoop qual os registos que contêm os ítems que o utilizador quer apagar
                 ProdcoopDummy.Remove(row);
@@ -654,10 +660,6 @@ namespace SilverlightGadgetFlyout
             // once the service answers with 1 or -2.
             client.put_orderAsync(strlogin, Prodcoop);
         }
-        // Resetar valores de compras no carrinho
-        // No final remover carrinho de memória
-        SilverlightGadget.Settings["COMPRAS"] = "VAZIO";
-        SilverlightGadget.Settings["NUMPRODSCARRINHO"] = "0";
     }
 
 
@@ -691,6 +693,9 @@ namespace SilverlightGadgetFlyout
                 Prodcoop.Clear();
                 // Clearing appSettingsCoop removes every entry in it, not only "produtosCOOP".
                 appSettingsCoop.Clear();
+                // Resetar valores de compras no carrinho
+                SilverlightGadget.Settings["COMPRAS"] = "VAZIO";
+                SilverlightGadget.Settings["NUMPRODSCARRINHO"] = "0";
                 dgcart.ItemsSource = "";
 
                 imgsend.IsHitTestVisible = false;

@@ -22,10 +22,10 @@ namespace SilverlightGadgetFlyout
 
         private void Tbonus_GetCondicoesEspeciaisCompleted(object sender, GetCondicoesEspeciaisCompletedEventArgs e)
         {
+            BusyBonus.IsBusy = false;
             switch (e.Result.VALOR)
             {
                 case (1):
-                    BusyBonus.IsBusy = false;
                     // The type combo is filled only when VALOR is 1.
                     comboBoxTBonus.ItemsSource = e.TiposCondicoes;
                     contar_bonus = 1;
@@ -163,11 +163,10 @@ namespace SilverlightGadgetFlyout
             {
                 p.IsReadOnly = false;
                 p.Focus();
+                // With handledEventsToo set to true, TextBoxExt_KeyDown also receives keys the TextBox
+                // has already handled.
+                p.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
             }
-
-            // With handledEventsToo set to true, TextBoxExt_KeyDown also receives keys the TextBox
-            // has already handled.
-            p.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
         }
 
         private void dgbonus_UnloadingRow(object sender, DataGridRowEventArgs e)
@@ -497,13 +496,15 @@ namespace SilverlightGadgetFlyout
                 guardar = 0;
             }
 
-            if (txtutentecodnacional.Text.Length != 7)
+            // TryParse refuses an empty box and a dot, which the key filter lets in, so both
+            // fields reach Convert.ToInt32 in Chama_setutente only as whole numbers.
+            int numero;
+            if ((txtutentecodnacional.Text.Length != 7) || !int.TryParse(txtutentecodnacional.Text, out numero))
             {
                 txtutentefeedback.Text = "Código Nacional tem de ter 7 algarismos";
                 guardar = 0;
             }
-            // The empty check comes first so Convert.ToInt32 is not reached with an empty string.
-            if ((txtutenteqtd.Text == "") || (Convert.ToInt32(txtutenteqtd.Text) < 1))
+            if (!int.TryParse(txtutenteqtd.Text, out numero) || (numero < 1))
             {
                 txtutentefeedback.Text = "Quantidade inválida";
                 guardar = 0;
@@ -535,7 +536,7 @@ namespace SilverlightGadgetFlyout
             Chama_setutente("DEL", "U", registo);
         }
 
-        private void utentenumber_KeyUp(object sender, KeyEventArgs e)
+        private void utentenumber_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Key == Key.Enter)
             {
@@ -545,8 +546,9 @@ namespace SilverlightGadgetFlyout
                     Chama_setutente("ADD", "A", 0);
                 }
             }
-            // Tab is let through so focus can still leave the field.
-            if (e.Key == Key.Tab) return;
+            // Tab, Backspace, Delete and the caret keys are let through so focus can still leave
+            // the field and its text can be edited.
+            if (e.Key == Key.Tab || e.Key == Key.Back || e.Key == Key.Delete || (e.Key >= Key.End && e.Key <= Key.Down)) return;
             string addition = "";
             // These two key codes are treated as a dot.
             if (e.PlatformKeyCode == 190 || e.PlatformKeyCode == 110)
@@ -555,10 +557,13 @@ namespace SilverlightGadgetFlyout
             }
             else
             {
-                // Digit keys arrive as names such as "D5" or "NumPad5"; stripping the prefixes
-                // leaves "5". Other keys keep their name and fail the pattern.
-                addition = e.Key.ToString().Replace("D", "").Replace("NumPad", "");
+                // Digit keys arrive as names such as "D5" or "NumPad5"; stripping the prefix
+                // leaves "5". Other keys, the letter D among them, keep their name and fail the
+                // pattern.
+                addition = Regex.Replace(e.Key.ToString(), "^(D|NumPad)(?=[0-9]$)", "");
             }
+            // This runs on KeyDown, before the key reaches the text, so the text with the key
+            // added is checked and Handled stops an invalid key from being typed.
             string typed = (sender as TextBox).Text + addition;
             // The pattern accepts digits with at most one dot, and the dot cannot come first:
             // "12.5" matches, ".5" and "1.2.3" do not.
@@ -608,10 +613,14 @@ namespace SilverlightGadgetFlyout
 
         private void Getseguir_GetProdutosASeguirCompleted(object sender, GetProdutosASeguirCompletedEventArgs e)
         {
+            BusySeguir.IsBusy = false;
             if (e.Result.VALOR == 1)
             {
-                BusySeguir.IsBusy = false;
                 dgprodsseguir.ItemsSource = e.ListaSeguir;
+            }
+            else
+            {
+                txtseguirfeedback.Text = e.Result.DESCRICAO;
             }
         }
 

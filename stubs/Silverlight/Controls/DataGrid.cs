@@ -116,7 +116,7 @@ namespace System.Windows.Controls
     {
         private IEnumerable itemsSource;
         private object selectedItem;
-        private List<object> selectedItems = new List<object>();
+        private readonly List<object> selectedItems = new List<object>();
         internal readonly List<DataGridRow> Rows = new List<DataGridRow>();
 
         public DataGrid()
@@ -182,14 +182,16 @@ namespace System.Windows.Controls
             Select(selectedItems.Union(new[] { Rows[index].DataContext }).ToList());
         }
 
-        // The selection becomes these items, a new list: code that walks SelectedItems while it removes rows keeps its walk.
+        // The selection becomes these items, in the same list, as Silverlight's: code that walks SelectedItems while it removes rows
+        // sees it change under the walk.
         private void Select(List<object> items)
         {
             if (items.SequenceEqual(selectedItems))
             {
                 return;
             }
-            selectedItems = items;
+            selectedItems.Clear();
+            selectedItems.AddRange(items);
             selectedItem = items.FirstOrDefault();
             ValueChanged("SelectedItem");
             ValueChanged("SelectedIndex");
