@@ -81,7 +81,8 @@ namespace SilverlightGadget.Tests
             try
             {
                 seen = g.Do("type txtseguircodnac 3152288", "key txtseguircodnac Enter", "show", "click imgbackseguir", "click BtnPlafond", "show", "click imgback22",
-                    "click BtnAtualizar", "show", "click imgbackatualizar", "click BtnRotas", "show", "click docked:BtnEncomendas", "show", "click docked:BtnMenu", "show");
+                    "click BtnAtualizar", "show", "click imgbackatualizar", "click BtnRotas", "show", "click imgback3", "click BtnBonus", "show", "click imgbackbonus",
+                    "click BtnUtente", "show", "click docked:BtnEncomendas", "show", "click docked:BtnMenu", "show");
             }
             finally
             {
@@ -94,6 +95,7 @@ namespace SilverlightGadget.Tests
             Assert.Contains("existenovaversao [TextBlock]: Erro de Conexão", seen);
             Assert.Contains("txtseguirfeedback [TextBlock]: Erro de Conexão", seen);
             Assert.Contains("lbldocs [Label]: Nenhum documento encontrado", seen);
+            Assert.Contains("txtutentefeedback [TextBlock]: Não existem eventos no dia selecionado.", seen);
         }
 
         [Fact]

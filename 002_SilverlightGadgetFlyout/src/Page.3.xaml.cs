@@ -363,10 +363,11 @@ namespace SilverlightGadgetFlyout
                     {
                         Remark.IsReadOnly = false;
                         Remark.Focus();
+                        // Passing true for handledEventsToo means TextBoxExt_KeyDown still receives
+                        // keys that the TextBox has already marked as handled.
+                        Remark.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
+                        Remark.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
                     }
-                    // Passing true for handledEventsToo means TextBoxExt_KeyDown still receives
-                    // keys that the TextBox has already marked as handled.
-                    Remark.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
 
                 }
 

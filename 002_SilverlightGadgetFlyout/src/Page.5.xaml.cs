@@ -477,9 +477,9 @@ namespace SilverlightGadgetFlyout
             {
                 txt.IsReadOnly = false;
                 txt.Focus();
-                // Passing true makes the handler fire even for keys already marked handled.
-                // Because the handler is added on every row click, it may be attached more than
-                // once.
+                // Passing true makes the handler fire even for keys already marked handled. It is
+                // removed first, so clicking the row again does not attach it twice.
+                txt.RemoveHandler(KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
                 txt.AddHandler(KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
             }
         }

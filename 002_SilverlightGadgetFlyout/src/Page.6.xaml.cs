@@ -27,7 +27,7 @@ namespace SilverlightGadgetFlyout
         
         // Only the first row of the result is shown; VALOR 1 is taken to mean at least one row
         // came back, otherwise ElementAt(0) throws.
-        if (e.OutPut.VALOR == 1)
+        if (e.Error == null && e.OutPut.VALOR == 1)
         {
             // Identificação atribuída aos textbox do detalhe do produto
             // Os valores que vêm da BD vão ser substituídos e mostrados na interface
@@ -85,7 +85,7 @@ namespace SilverlightGadgetFlyout
     private void seerelated_getRelatedProductsCompleted(object sender, SilverlightGadgetUtilities.ws_gadget_new.getRelatedProductsCompletedEventArgs e)
     {
 
-        if (e.Result.VALOR == 1)
+        if (e.Error == null && e.Result.VALOR == 1)
         {
             dgprodsugest.Visibility = Visibility.Visible;
             lblprod_sugest.Visibility = Visibility.Visible;
@@ -137,7 +137,7 @@ namespace SilverlightGadgetFlyout
         
         // When VALOR is not 1 the grid is cleared and the service's own description is shown.
         BusyProdutos.IsBusy = false;
-        if (e.Result.VALOR == 1)
+        if (e.Error == null && e.Result.VALOR == 1)
         {
         if(e.DadosBi.Count>0)
         {
@@ -154,7 +154,7 @@ namespace SilverlightGadgetFlyout
         else
         {
         dgprodvendas.ItemsSource = "";
-        txtprodbi.Text = e.Result.DESCRICAO;
+        txtprodbi.Text = e.Error == null ? e.Result.DESCRICAO : "Erro de Conexão";
         }
     }
 
@@ -170,7 +170,7 @@ namespace SilverlightGadgetFlyout
             // empty rather than null or stale, but regnumprod keeps its old value in that case.
             Products = new ObservableCollection<PRODUCT>();
 
-            if (e.OutPut.VALOR == 1)
+            if (e.Error == null && e.OutPut.VALOR == 1)
             {
                 Products = e.Result;
                 dgprod.ItemsSource = Products;
@@ -470,7 +470,7 @@ namespace SilverlightGadgetFlyout
             BusyProdutos.IsBusy = false;
             Products = new ObservableCollection<PRODUCT>();
 
-            if (e.OutPut.VALOR == 1)
+            if (e.Error == null && e.OutPut.VALOR == 1)
             {
                 Products = e.Result;
                 dgprod.ItemsSource = Products;
@@ -675,14 +675,14 @@ namespace SilverlightGadgetFlyout
             
             // Result codes handled here: -1 means the order was not inserted, 1 means fully
             // inserted, -2 means inserted with some items missing, listed in e.Faults. Any other
-            // value is shown as not sent and the cart is kept.
-            if (e.Result.VALOR == -1)
+            // value, or a failed call, is shown as not sent and the cart is kept.
+            if (e.Error == null && e.Result.VALOR == -1)
             {
                 lblmsg.Visibility = Visibility.Visible;
                 lblmsg.Content = "Erro. Encomenda não inserida.";
                 
             }
-            else if (e.Result.VALOR == 1 || e.Result.VALOR == -2)
+            else if (e.Error == null && (e.Result.VALOR == 1 || e.Result.VALOR == -2))
             {
                 //Aqui parte sem erros (encomenda inserida sem erros) ou com erros (algumas coisas ficaram em falta)
                 //Se deu erro,  -2 significa que deu erro parcialmente, mostrar as faltas

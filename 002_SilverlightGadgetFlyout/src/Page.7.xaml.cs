@@ -23,7 +23,7 @@ namespace SilverlightGadgetFlyout
         private void Tbonus_GetCondicoesEspeciaisCompleted(object sender, GetCondicoesEspeciaisCompletedEventArgs e)
         {
             BusyBonus.IsBusy = false;
-            switch (e.Result.VALOR)
+            switch (e.Error == null ? e.Result.VALOR : 0)
             {
                 case (1):
                     // The type combo is filled only when VALOR is 1.
@@ -65,7 +65,7 @@ namespace SilverlightGadgetFlyout
             // them.
             Products_Bonus = new ObservableCollection<PRODUCT_BONUS>();
 
-            switch (e.Result.VALOR)
+            switch (e.Error == null ? e.Result.VALOR : 0)
             {
                 case (1):
                     Products_Bonus = e.Bonus;
@@ -140,7 +140,7 @@ namespace SilverlightGadgetFlyout
             if (myProduct != null)
             {
                 // Sold-out products are drawn in grey.
-                if (myProduct.STOCK.Contains("ESGOTADO"))
+                if (myProduct.STOCK != null && myProduct.STOCK.Contains("ESGOTADO"))
                 {
                     e.Row.Foreground = new SolidColorBrush(Colors.Gray);
                 }
@@ -165,6 +165,7 @@ namespace SilverlightGadgetFlyout
                 p.Focus();
                 // With handledEventsToo set to true, TextBoxExt_KeyDown also receives keys the TextBox
                 // has already handled.
+                p.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
                 p.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
             }
         }
@@ -174,7 +175,7 @@ namespace SilverlightGadgetFlyout
             PRODUCT_BONUS myProduct = e.Row.DataContext as PRODUCT_BONUS;
             if (myProduct != null)
             {
-                if (myProduct.STOCK.Contains("ESGOTADO"))
+                if (myProduct.STOCK != null && myProduct.STOCK.Contains("ESGOTADO"))
                 {
                     // Undoes the grey from LoadingRow so a recycled row does not keep the sold-out
                     // colour when it later shows a product that is in stock.
@@ -333,7 +334,7 @@ namespace SilverlightGadgetFlyout
         {
             BusyUtente.IsBusy = false;
             // A failed call and a day with no events show the same message.
-            switch (e.Result.VALOR)
+            switch (e.Error == null ? e.Result.VALOR : 0)
             {
                 case (1):
                     if (e.ListaEventos.Count > 0)
@@ -428,7 +429,7 @@ namespace SilverlightGadgetFlyout
         {
             BusyUtente.IsBusy = false;
 
-            switch (e.Result.VALOR)
+            switch (e.Error == null ? e.Result.VALOR : 0)
             {
                 case (1):
                     // After an add, the list is reloaded and the form is reset; after a delete,
@@ -447,8 +448,8 @@ namespace SilverlightGadgetFlyout
 
                     break;
                 default:
-                    // On failure, the service's own description is shown.
-                    txtutentefeedback.Text = e.Result.DESCRICAO;
+                    // On failure, the service's own description, or a connection error, is shown.
+                    txtutentefeedback.Text = e.Error == null ? e.Result.DESCRICAO : "Erro de Conexão";
                     break;
             }
         }
@@ -614,13 +615,13 @@ namespace SilverlightGadgetFlyout
         private void Getseguir_GetProdutosASeguirCompleted(object sender, GetProdutosASeguirCompletedEventArgs e)
         {
             BusySeguir.IsBusy = false;
-            if (e.Result.VALOR == 1)
+            if (e.Error == null && e.Result.VALOR == 1)
             {
                 dgprodsseguir.ItemsSource = e.ListaSeguir;
             }
             else
             {
-                txtseguirfeedback.Text = e.Result.DESCRICAO;
+                txtseguirfeedback.Text = e.Error == null ? e.Result.DESCRICAO : "Erro de Conexão";
             }
         }
 

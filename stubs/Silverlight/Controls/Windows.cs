@@ -193,6 +193,14 @@ namespace System.Windows
             (extraHandlers ?? (extraHandlers = new List<KeyValuePair<RoutedEvent, Delegate>>())).Add(new KeyValuePair<RoutedEvent, Delegate>(routedEvent, handler));
         }
 
+        public void RemoveHandler(RoutedEvent routedEvent, Delegate handler)
+        {
+            if (extraHandlers != null)
+            {
+                extraHandlers.Remove(new KeyValuePair<RoutedEvent, Delegate>(routedEvent, handler));
+            }
+        }
+
         internal virtual IEnumerable<UIElement> LogicalKids()
         {
             yield break;
