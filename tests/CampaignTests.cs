@@ -82,16 +82,7 @@ namespace SilverlightGadget.Tests
             using (Gadget g = new Gadget())
             {
                 g.Home();
-                server.Stop();
-                string seen;
-                try
-                {
-                    seen = g.Do("click BtnCampanhas", "click imgsearchcampanhas", "show");
-                }
-                finally
-                {
-                    server.Start();
-                }
+                string seen = server.WhileDown(() => g.Do("click BtnCampanhas", "click imgsearchcampanhas", "show"));
                 Assert.DoesNotContain("error", seen, StringComparison.OrdinalIgnoreCase);
                 Assert.DoesNotContain("(busy", seen);
             }

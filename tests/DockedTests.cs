@@ -45,16 +45,7 @@ namespace SilverlightGadget.Tests
         public void LoginWhenTheNetworkFailsSaysSo()
         {
             using Gadget g = new Gadget();
-            server.Stop();
-            string seen;
-            try
-            {
-                seen = g.Do("type textBoxUser farmacia", "type textBoxPass farmacia123", "click BtnLogin", "show");
-            }
-            finally
-            {
-                server.Start();
-            }
+            string seen = server.WhileDown(() => g.Do("type textBoxUser farmacia", "type textBoxPass farmacia123", "click BtnLogin", "show"));
             Assert.DoesNotContain("error", seen);
             Assert.Contains("LblValidation [Label]: Erro", seen);
             Assert.DoesNotContain("prgbar1", seen);

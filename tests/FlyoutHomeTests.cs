@@ -76,18 +76,9 @@ namespace SilverlightGadget.Tests
         {
             using Gadget g = new Gadget();
             g.Home("BtnSeguir");
-            server.Stop();
-            string seen;
-            try
-            {
-                seen = g.Do("type txtseguircodnac 3152288", "key txtseguircodnac Enter", "show", "click imgbackseguir", "click BtnPlafond", "show", "click imgback22",
-                    "click BtnAtualizar", "show", "click imgbackatualizar", "click BtnRotas", "show", "click imgback3", "click BtnBonus", "show", "click imgbackbonus",
-                    "click BtnUtente", "show", "click docked:BtnEncomendas", "show", "click docked:BtnMenu", "show");
-            }
-            finally
-            {
-                server.Start();
-            }
+            string seen = server.WhileDown(() => g.Do("type txtseguircodnac 3152288", "key txtseguircodnac Enter", "show", "click imgbackseguir", "click BtnPlafond", "show", "click imgback22",
+                "click BtnAtualizar", "show", "click imgbackatualizar", "click BtnRotas", "show", "click imgback3", "click BtnBonus", "show", "click imgbackbonus",
+                "click BtnUtente", "show", "click docked:BtnEncomendas", "show", "click docked:BtnMenu", "show"));
             Assert.DoesNotContain("script:", seen);
             Assert.DoesNotContain("(busy", seen);
             Assert.Contains("linksgrid [Grid]\n", seen);

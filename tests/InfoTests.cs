@@ -100,16 +100,7 @@ namespace SilverlightGadget.Tests
             using (Gadget g = new Gadget())
             {
                 g.Home();
-                server.Stop();
-                string seen;
-                try
-                {
-                    seen = g.Do("click BtnResumos", "show");
-                }
-                finally
-                {
-                    server.Start();
-                }
+                string seen = server.WhileDown(() => g.Do("click BtnResumos", "show"));
                 Assert.DoesNotContain("error", seen, StringComparison.OrdinalIgnoreCase);
                 Assert.DoesNotContain("(busy", seen);
             }

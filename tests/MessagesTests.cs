@@ -189,16 +189,7 @@ namespace SilverlightGadget.Tests
         {
             using Gadget g = new Gadget();
             g.Home();
-            server.Stop();
-            string seen;
-            try
-            {
-                seen = g.Do("click BtnMensagens", "click tabentrada", "click dginfocli", "show");
-            }
-            finally
-            {
-                server.Start();
-            }
+            string seen = server.WhileDown(() => g.Do("click BtnMensagens", "click tabentrada", "click dginfocli", "show"));
             Assert.DoesNotContain("error", seen, StringComparison.OrdinalIgnoreCase);
             Assert.DoesNotContain("(busy", seen);
         }

@@ -17,15 +17,28 @@ namespace SilverlightGadget.Tests
             Start();
         }
 
-        // A new server over the shipped data, as after a restart.
-        public void Start()
+        // Runs what the user does while the server is stopped, as when the network is down, then starts a new server over the
+        // shipped data, as after a restart.
+        public string WhileDown(Func<string> run)
+        {
+            Stop();
+            try
+            {
+                return run();
+            }
+            finally
+            {
+                Start();
+            }
+        }
+
+        private void Start()
         {
             server = WsGadgetServer.Program.Build(new string[0]);
             server.StartAsync().GetAwaiter().GetResult();
         }
 
-        // Stops the server, so the gadget's calls fail as when the network is down.
-        public void Stop()
+        private void Stop()
         {
             server.StopAsync().GetAwaiter().GetResult();
             ((IDisposable)server).Dispose();
