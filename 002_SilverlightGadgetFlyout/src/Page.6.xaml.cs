@@ -135,7 +135,8 @@ namespace SilverlightGadgetFlyout
     private void Getbi_GetProdutosBICompleted(object sender, SilverlightGadgetUtilities.ws_gadget_new.GetProdutosBICompletedEventArgs e)
     {
         
-        // When VALOR is not 1 the grid is cleared and the service's own description is shown.
+        // When VALOR is not 1 the grid is cleared and the service's own description, or a connection
+        // error when the call failed, is shown.
         BusyProdutos.IsBusy = false;
         if (e.Error == null && e.Result.VALOR == 1)
         {
