@@ -10,7 +10,6 @@ using System.IO.IsolatedStorage;
 using SilverlightGadgetUtilities;
 using SilverlightGadgetUtilities.ws_gadget_new;
 using System.Windows.Threading;
-using System.Collections.ObjectModel ;
 
 namespace SilverlightGadgetDocked
 {
@@ -18,10 +17,6 @@ namespace SilverlightGadgetDocked
     {
         private SilverlightGadgetEvents evHelper;
         IsolatedStorageSettings appSettings = IsolatedStorageSettings.ApplicationSettings;
-        /// <summary>
-        /// This is the same ApplicationSettings instance as appSettings.
-        /// </summary>
-        IsolatedStorageSettings appSettingsCoop = IsolatedStorageSettings.ApplicationSettings;      
         LOGIN_STRUCTURE strlogin = new LOGIN_STRUCTURE();
         DispatcherTimer AlertasTimer = new DispatcherTimer();
         DispatcherTimer CarrinhoTimer = new DispatcherTimer();
@@ -41,7 +36,6 @@ namespace SilverlightGadgetDocked
                 Visibility = value ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
             }
         }
-        public ObservableCollection<ORDER_LINES> Prodcoop;
 
         public Page()
         {
@@ -268,10 +262,8 @@ namespace SilverlightGadgetDocked
 
                 }
 
-                DateTime mais10 = new DateTime();
-                DateTime menos10 = new DateTime();
-                mais10 = DateTime.Now.AddMinutes(10);
-                menos10 = DateTime.Now.AddMinutes(-10);
+                DateTime mais10 = DateTime.Now.AddMinutes(10);
+                DateTime menos10 = DateTime.Now.AddMinutes(-10);
 
                 // The countdown starts only if the server hour (e.Agora) matches the local hour
                 // now, ten minutes ahead or ten minutes back. For example, local 10:55 against
@@ -301,7 +293,7 @@ namespace SilverlightGadgetDocked
             CarrinhoTimer.Start();       
         }
 
-        public void ver_carrinho(object o, EventArgs sender)
+        public void ver_carrinho(object sender, EventArgs e)
         {
             // "VAZIO" means the cart is empty, so the badge is hidden.
             if (SilverlightGadget.Settings["COMPRAS"] == "VAZIO")
@@ -347,7 +339,7 @@ namespace SilverlightGadgetDocked
 
         public void StartTimerRota()
         {
-            RotaTimer.Interval = new TimeSpan(10000000); //interval is in fractions of seconds : 10 000 000 / 10 000 000 = 1 second
+            RotaTimer.Interval = new TimeSpan(TimeSpan.TicksPerSecond);
             RotaTimer.Tick -= new EventHandler(timer_Tick);
             RotaTimer.Tick += new EventHandler(timer_Tick);
             RotaTimer.Start();
@@ -356,8 +348,7 @@ namespace SilverlightGadgetDocked
         void timer_Tick(object sender, System.EventArgs e)
         {
 
-            DateTime x = DateTime.Now;
-            TimeSpan ts = proxima_hora.Subtract(x);
+            TimeSpan ts = proxima_hora.Subtract(DateTime.Now);
 
             // TotalHours is truncated, so whole days appear as hours, and minutes and seconds are
             // not zero-padded. For example, 1 day 2 h 5 min 3 s shows as "26:5:3".
@@ -381,7 +372,7 @@ namespace SilverlightGadgetDocked
             AlertasTimer.Start();
         }
 
-        public void Each_Tick_Alertas(Object o, EventArgs sender)
+        public void Each_Tick_Alertas(object sender, EventArgs e)
         {            
             ver_alertas_novos();
         }
@@ -483,7 +474,7 @@ namespace SilverlightGadgetDocked
             
             if(e.Key == Key.Enter)
             {
-                Button1_Click(sender, e);
+                BtnLogin_Click(sender, e);
             };
 
         }
@@ -495,7 +486,7 @@ namespace SilverlightGadgetDocked
         }
 
             //faz o login do utilizador
-        private void Button1_Click(object sender, RoutedEventArgs e)
+        private void BtnLogin_Click(object sender, RoutedEventArgs e)
         {
 
             // The form is blocked only when both fields are empty. A single empty field is still
@@ -590,20 +581,20 @@ namespace SilverlightGadgetDocked
                
                 
                
-                int pos0fspace;
+                int posofspace;
                 try
                 {
                     // The name is split at the first space. For example, "Farmacia Central" shows
                     // "FARMACIA" in txtbemvindofarm and "CENTRAL" in txtbemvindo. With no space,
                     // IndexOf returns -1, so Substring(0, -1) throws and the catch shows the
                     // fallback text.
-                    pos0fspace = e.Name.IndexOf(" ");
+                    posofspace = e.Name.IndexOf(" ");
                     // A space at position 0 would leave the first part empty, so placeholders are
                     // shown instead.
-                    if (pos0fspace != 0)
+                    if (posofspace != 0)
                     {
-                        txtbemvindo.Text = e.Name.Substring(pos0fspace + 1).ToUpper();
-                        txtbemvindofarm.Text = e.Name.Substring(0, pos0fspace).ToUpper();
+                        txtbemvindo.Text = e.Name.Substring(posofspace + 1).ToUpper();
+                        txtbemvindofarm.Text = e.Name.Substring(0, posofspace).ToUpper();
 
                     }
                     else
