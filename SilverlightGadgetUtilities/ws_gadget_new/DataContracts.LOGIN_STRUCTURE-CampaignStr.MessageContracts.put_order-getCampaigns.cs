@@ -87,19 +87,19 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class ORDER_LINES : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private int CODArtigoField;
+        private int NACIONAL_CODEField;
 
-        private decimal QuantidadeField;
+        private decimal QTYField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int NACIONAL_CODE {
             get {
-                return this.CODArtigoField;
+                return this.NACIONAL_CODEField;
             }
             set {
-                if ((this.CODArtigoField.Equals(value) != true)) {
-                    this.CODArtigoField = value;
+                if ((this.NACIONAL_CODEField.Equals(value) != true)) {
+                    this.NACIONAL_CODEField = value;
                     this.RaisePropertyChanged("NACIONAL_CODE");
                 }
             }
@@ -109,11 +109,11 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public decimal QTY {
             get {
-                return this.QuantidadeField;
+                return this.QTYField;
             }
             set {
-                if ((this.QuantidadeField.Equals(value) != true)) {
-                    this.QuantidadeField = value;
+                if ((this.QTYField.Equals(value) != true)) {
+                    this.QTYField = value;
                     this.RaisePropertyChanged("QTY");
                 }
             }
@@ -135,7 +135,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.outsystems.com")]
     public partial class RESULTADO_WS : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private int CodigoField;
+        private int VALORField;
 
         private string DescricaoField;
         
@@ -143,11 +143,11 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int VALOR {
             get {
-                return this.CodigoField;
+                return this.VALORField;
             }
             set {
-                if ((this.CodigoField.Equals(value) != true)) {
-                    this.CodigoField = value;
+                if ((this.VALORField.Equals(value) != true)) {
+                    this.VALORField = value;
                     this.RaisePropertyChanged("VALOR");
                 }
             }
@@ -589,7 +589,7 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
 
         private string QUANTIDADEField;
 
-        private string PRECOUNIService;
+        private string PRECOUNIField;
 
         private string TERMINALField;
 
@@ -707,11 +707,11 @@ namespace SilverlightGadgetUtilities.ws_gadget_new {
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public string PRECOUNI {
             get {
-                return this.PRECOUNIService;
+                return this.PRECOUNIField;
             }
             set {
-                if ((object.ReferenceEquals(this.PRECOUNIService, value) != true)) {
-                    this.PRECOUNIService = value;
+                if ((object.ReferenceEquals(this.PRECOUNIField, value) != true)) {
+                    this.PRECOUNIField = value;
                     this.RaisePropertyChanged("PRECOUNI");
                 }
             }
