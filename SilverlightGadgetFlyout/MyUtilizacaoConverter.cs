@@ -1,4 +1,4 @@
-// Replacement for the missing converter of PRODUCT.UTILIZACAO (Page.6.xaml.cs), written from its caller and the converters beside it.
+// Replacement for the missing converter of PRODUCT.UTILIZACAO (Page.ProductsCartBonus.xaml.cs), written from its caller and the converters beside it.
 using System;
 using System.Windows.Data;
 using System.Globalization;
