@@ -408,7 +408,7 @@ namespace SilverlightGadgetFlyout
                 ws_sidebargadgetssl_newSoapClient proxy = new ws_sidebargadgetssl_newSoapClient();
                 proxy.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(10000);
                 proxy.InnerChannel.Faulted += new EventHandler(InnerChannel_Faulted);
-                proxy.rotaCompleted += new EventHandler<rotaCompletedEventArgs>(proxy2_rotaCompleted);
+                proxy.rotaCompleted += new EventHandler<rotaCompletedEventArgs>(Rotas_rotaCompleted);
                 proxy.rotaAsync(strlogin);
 
             }

@@ -22,27 +22,27 @@ namespace SilverlightGadgetFlyout
         /// used only while its date box is empty, so the rows must be cleared before this fills
         /// them.
         /// </summary>
-        void proxy2_rotaCompleted(object sender, rotaCompletedEventArgs e)
+        void Rotas_rotaCompleted(object sender, rotaCompletedEventArgs e)
         {
             BusyRotas.IsBusy = false;
             // A failed call leaves the panel empty; contar_rotas stays 0, so the next visit asks again.
             if (e.Error != null) return;
-            coiso = e.Result;
+            rotas = e.Result;
             contar_rotas = 1;
             try
             {
                 // The first entry's cutoff is the countdown target. This cast, the [0] and [1]
                 // lookups and the clock check all sit inside the try. An empty or one-entry list,
                 // or a missing cutoff, lands in the catch, which hides the countdown.
-                proxima_hora = ((DateTime)coiso[0].EncLimite);
+                proxima_hora = ((DateTime)rotas[0].EncLimite);
                 // If the first cutoff has already passed, the target becomes the first entry's
                 // departure date with the time of day of the second entry's cutoff. Example:
                 // departure on some day at 14:00 and a second cutoff of 11:30 give 11:30 on that
                 // departure day. The new target can still be in the past.
                 if (proxima_hora < DateTime.Now)
                 {
-                    DateTime a = Convert.ToDateTime(coiso[0].HoraPartida).Date;
-                    DateTime b = (DateTime)coiso[1].EncLimite;
+                    DateTime a = Convert.ToDateTime(rotas[0].HoraPartida).Date;
+                    DateTime b = (DateTime)rotas[1].EncLimite;
                     DateTime c = a.Add(b.TimeOfDay);
                     proxima_hora = c;
                 }
@@ -79,27 +79,27 @@ namespace SilverlightGadgetFlyout
 
 
             // This cast is outside the try. It throws if the calendar has no selected date.
-            DateTime i = (DateTime)rotcalendar.SelectedDate;
+            DateTime dia = (DateTime)rotcalendar.SelectedDate;
 
            
 
-            for (int n = 0; n < coiso.Count; n++)
+            for (int n = 0; n < rotas.Count; n++)
             {
-                if (coiso[n].DataEntrega.Date == i.Date)
+                if (rotas[n].DataEntrega.Date == dia.Date)
                 {
                     // Entries from 06:00 to 11:59 are morning. Everything else on the day goes to
                     // the afternoon rows, including 00:00 to 05:59.
-                    if (coiso[n].DataEntrega.TimeOfDay.Hours < 12 && coiso[n].DataEntrega.TimeOfDay.Hours > 5)
+                    if (rotas[n].DataEntrega.TimeOfDay.Hours < 12 && rotas[n].DataEntrega.TimeOfDay.Hours > 5)
                     {
                             // The first morning entry takes row 1. Every later morning entry
                             // writes to row 2, so with three or more entries only the last one
                             // stays visible there.
                             if (txtmanhadata1.Text == "")
                             {
-                                txtmanhadata1.Text = coiso[n].DataEntrega.ToShortDateString();
-                                txtmanhahoraenc1.Text = coiso[n].EncLimite.ToShortTimeString();
-                                txtmanhahora1.Text = coiso[n].DataEntrega.ToShortTimeString();
-                                txtmanharota1.Text = coiso[n].Rota.ToString();
+                                txtmanhadata1.Text = rotas[n].DataEntrega.ToShortDateString();
+                                txtmanhahoraenc1.Text = rotas[n].EncLimite.ToShortTimeString();
+                                txtmanhahora1.Text = rotas[n].DataEntrega.ToShortTimeString();
+                                txtmanharota1.Text = rotas[n].Rota.ToString();
                                 
                                 // The section headers and column labels are shown together with
                                 // row 1 only. aparece_desaparece hides them again only when row 1
@@ -120,10 +120,10 @@ namespace SilverlightGadgetFlyout
 
                             else
                             {
-                                txtmanhadata2.Text = coiso[n].DataEntrega.ToShortDateString();
-                                txtmanhahoraenc2.Text = coiso[n].EncLimite.ToShortTimeString();
-                                txtmanhahora2.Text = coiso[n].DataEntrega.ToShortTimeString();
-                                txtmanharota2.Text = coiso[n].Rota.ToString();
+                                txtmanhadata2.Text = rotas[n].DataEntrega.ToShortDateString();
+                                txtmanhahoraenc2.Text = rotas[n].EncLimite.ToShortTimeString();
+                                txtmanhahora2.Text = rotas[n].DataEntrega.ToShortTimeString();
+                                txtmanharota2.Text = rotas[n].Rota.ToString();
 
                                 txtmanhadata2.Visibility = Visibility.Visible;
                                 txtmanhahora2.Visibility = Visibility.Visible;
@@ -142,10 +142,10 @@ namespace SilverlightGadgetFlyout
                         // whose date box is empty. A sixth or later entry overwrites row 5.
                         if (txttardedata1.Text == "")
                         {
-                            txttardedata1.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc1.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora1.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota1.Text = coiso[n].Rota.ToString();
+                            txttardedata1.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc1.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora1.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota1.Text = rotas[n].Rota.ToString();
 
                             txttardedata1.Visibility = Visibility.Visible;
                             txttardehora1.Visibility = Visibility.Visible;
@@ -165,10 +165,10 @@ namespace SilverlightGadgetFlyout
 
                         else if (txttardedata2.Text == "")
                         {
-                            txttardedata2.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc2.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora2.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota2.Text = coiso[n].Rota.ToString();
+                            txttardedata2.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc2.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora2.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota2.Text = rotas[n].Rota.ToString();
 
                             txttardedata2.Visibility = Visibility.Visible;
                             txttardehora2.Visibility = Visibility.Visible;
@@ -178,10 +178,10 @@ namespace SilverlightGadgetFlyout
 
                         else if (txttardedata3.Text == "")
                         {
-                            txttardedata3.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc3.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora3.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota3.Text = coiso[n].Rota.ToString();
+                            txttardedata3.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc3.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora3.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota3.Text = rotas[n].Rota.ToString();
 
                             txttardedata3.Visibility = Visibility.Visible;
                             txttardehora3.Visibility = Visibility.Visible;
@@ -191,10 +191,10 @@ namespace SilverlightGadgetFlyout
 
                         else if (txttardedata4.Text == "")
                         {
-                            txttardedata4.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc4.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora4.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota4.Text = coiso[n].Rota.ToString();
+                            txttardedata4.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc4.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora4.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota4.Text = rotas[n].Rota.ToString();
 
                             txttardedata4.Visibility = Visibility.Visible;
                             txttardehora4.Visibility = Visibility.Visible;
@@ -205,10 +205,10 @@ namespace SilverlightGadgetFlyout
 
                         else
                         {
-                            txttardedata5.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc5.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora5.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota5.Text = coiso[n].Rota.ToString();
+                            txttardedata5.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc5.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora5.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota5.Text = rotas[n].Rota.ToString();
 
                             txttardedata5.Visibility = Visibility.Visible;
                             txttardehora5.Visibility = Visibility.Visible;
@@ -257,10 +257,10 @@ namespace SilverlightGadgetFlyout
         }
 
         /// <summary>
-        /// Rebuilds the rows for a newly picked day from the list already loaded. coiso must be set
+        /// Rebuilds the rows for a newly picked day from the list already loaded. rotas must be set
         /// first, or the Count read fails. Clearing comes first so every row counts as free.
         /// </summary>
-        private void Calendar_SelectedDatesChanged(object sender, SelectionChangedEventArgs e)
+        private void rotcalendar_SelectedDatesChanged(object sender, SelectionChangedEventArgs e)
         {
             limpa_campos();
 
@@ -269,24 +269,24 @@ namespace SilverlightGadgetFlyout
             // Visible, so the order of these steps matters.
             aparece_desaparece();
             // This throws if the selection was cleared and no date is selected.
-            DateTime t = (DateTime)rotcalendar.SelectedDate;
+            DateTime dia = (DateTime)rotcalendar.SelectedDate;
 
             
 
-            for (int n = 0; n < coiso.Count; n++)
+            for (int n = 0; n < rotas.Count; n++)
             {
-                if (coiso[n].DataEntrega.Date == t.Date)
+                if (rotas[n].DataEntrega.Date == dia.Date)
                 {
                     // Uses the same morning bounds (06:00 to 11:59) and the same row-filling rules
                     // as the service callback. Keep the two copies in step.
-                    if (coiso[n].DataEntrega.TimeOfDay.Hours < 12 && coiso[n].DataEntrega.TimeOfDay.Hours > 5)
+                    if (rotas[n].DataEntrega.TimeOfDay.Hours < 12 && rotas[n].DataEntrega.TimeOfDay.Hours > 5)
                     {
                             if (txtmanhadata1.Text == "")
                             {
-                                txtmanhadata1.Text = coiso[n].DataEntrega.ToShortDateString();
-                                txtmanhahoraenc1.Text = coiso[n].EncLimite.ToShortTimeString();
-                                txtmanhahora1.Text = coiso[n].DataEntrega.ToShortTimeString();
-                                txtmanharota1.Text = coiso[n].Rota.ToString();
+                                txtmanhadata1.Text = rotas[n].DataEntrega.ToShortDateString();
+                                txtmanhahoraenc1.Text = rotas[n].EncLimite.ToShortTimeString();
+                                txtmanhahora1.Text = rotas[n].DataEntrega.ToShortTimeString();
+                                txtmanharota1.Text = rotas[n].Rota.ToString();
 
                                 txtmanhadata1.Visibility = Visibility.Visible;
                                 txtmanhahora1.Visibility = Visibility.Visible;
@@ -304,10 +304,10 @@ namespace SilverlightGadgetFlyout
 
                             else
                             {
-                                txtmanhadata2.Text = coiso[n].DataEntrega.ToShortDateString();
-                                txtmanhahoraenc2.Text = coiso[n].EncLimite.ToShortTimeString();
-                                txtmanhahora2.Text = coiso[n].DataEntrega.ToShortTimeString();
-                                txtmanharota2.Text = coiso[n].Rota.ToString();
+                                txtmanhadata2.Text = rotas[n].DataEntrega.ToShortDateString();
+                                txtmanhahoraenc2.Text = rotas[n].EncLimite.ToShortTimeString();
+                                txtmanhahora2.Text = rotas[n].DataEntrega.ToShortTimeString();
+                                txtmanharota2.Text = rotas[n].Rota.ToString();
 
                                 txtmanhadata2.Visibility = Visibility.Visible;
                                 txtmanhahora2.Visibility = Visibility.Visible;
@@ -321,10 +321,10 @@ namespace SilverlightGadgetFlyout
                     {
                         if (txttardedata1.Text == "")
                         {
-                            txttardedata1.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc1.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora1.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota1.Text = coiso[n].Rota.ToString();
+                            txttardedata1.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc1.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora1.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota1.Text = rotas[n].Rota.ToString();
 
                             txttardedata1.Visibility = Visibility.Visible;
                             txttardehora1.Visibility = Visibility.Visible;
@@ -344,10 +344,10 @@ namespace SilverlightGadgetFlyout
 
                         else if (txttardedata2.Text == "")
                         {
-                            txttardedata2.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc2.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora2.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota2.Text = coiso[n].Rota.ToString();
+                            txttardedata2.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc2.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora2.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota2.Text = rotas[n].Rota.ToString();
 
                             txttardedata2.Visibility = Visibility.Visible;
                             txttardehora2.Visibility = Visibility.Visible;
@@ -357,10 +357,10 @@ namespace SilverlightGadgetFlyout
 
                         else if (txttardedata3.Text == "")
                         {
-                            txttardedata3.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc3.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora3.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota3.Text = coiso[n].Rota.ToString();
+                            txttardedata3.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc3.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora3.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota3.Text = rotas[n].Rota.ToString();
 
                             txttardedata3.Visibility = Visibility.Visible;
                             txttardehora3.Visibility = Visibility.Visible;
@@ -370,10 +370,10 @@ namespace SilverlightGadgetFlyout
 
                         else if (txttardedata4.Text == "")
                         {
-                            txttardedata4.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc4.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora4.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota4.Text = coiso[n].Rota.ToString();
+                            txttardedata4.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc4.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora4.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota4.Text = rotas[n].Rota.ToString();
 
                             txttardedata4.Visibility = Visibility.Visible;
                             txttardehora4.Visibility = Visibility.Visible;
@@ -384,10 +384,10 @@ namespace SilverlightGadgetFlyout
 
                         else
                         {
-                            txttardedata5.Text = coiso[n].DataEntrega.ToShortDateString();
-                            txttardehoraenc5.Text = coiso[n].EncLimite.ToShortTimeString();
-                            txttardehora5.Text = coiso[n].DataEntrega.ToShortTimeString();
-                            txttarderota5.Text = coiso[n].Rota.ToString();
+                            txttardedata5.Text = rotas[n].DataEntrega.ToShortDateString();
+                            txttardehoraenc5.Text = rotas[n].EncLimite.ToShortTimeString();
+                            txttardehora5.Text = rotas[n].DataEntrega.ToShortTimeString();
+                            txttarderota5.Text = rotas[n].Rota.ToString();
 
                             txttardedata5.Visibility = Visibility.Visible;
                             txttardehora5.Visibility = Visibility.Visible;

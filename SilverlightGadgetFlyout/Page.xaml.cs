@@ -16,7 +16,7 @@ namespace SilverlightGadgetFlyout
     {
         IsolatedStorageSettings appSettingsCoop = IsolatedStorageSettings.ApplicationSettings;
 
-        ObservableCollection<ROTA> coiso = new ObservableCollection<ROTA>();
+        ObservableCollection<ROTA> rotas = new ObservableCollection<ROTA>();
         ObservableCollection<PRODUCT> Products;
         ObservableCollection<PRODUCT_BONUS> Products_Bonus;
         ObservableCollection<PRODUCT_BONUS> Products_Campanhas;
@@ -106,7 +106,7 @@ namespace SilverlightGadgetFlyout
                     // InnerChannel_Faulted.
                     proxy2.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(10000);
                     proxy2.InnerChannel.Faulted += new EventHandler(InnerChannel_Faulted);
-                    proxy2.rotaCompleted += new EventHandler<rotaCompletedEventArgs>(proxy2_rotaCompleted);
+                    proxy2.rotaCompleted += new EventHandler<rotaCompletedEventArgs>(Rotas_rotaCompleted);
                     proxy2.rotaAsync(strlogin);
 
                     break;
