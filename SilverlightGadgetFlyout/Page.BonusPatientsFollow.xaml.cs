@@ -157,16 +157,16 @@ namespace SilverlightGadgetFlyout
         {
             DataGridRow row_sender = sender as DataGridRow;
             // The cell template in column 0 must contain a TextBox named txtbonusadd.
-            TextBox p = dgbonus.Columns[0].GetCellContent(row_sender).FindName("txtbonusadd") as TextBox;
+            TextBox txt = dgbonus.Columns[0].GetCellContent(row_sender).FindName("txtbonusadd") as TextBox;
 
-            if (p != null)
+            if (txt != null)
             {
-                p.IsReadOnly = false;
-                p.Focus();
+                txt.IsReadOnly = false;
+                txt.Focus();
                 // With handledEventsToo set to true, TextBoxExt_KeyDown also receives keys the TextBox
                 // has already handled.
-                p.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
-                p.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
+                txt.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
+                txt.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
             }
         }
 

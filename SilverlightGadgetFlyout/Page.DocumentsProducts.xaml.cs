@@ -40,7 +40,7 @@ namespace SilverlightGadgetFlyout
 
                 ws_sidebargadgetssl_newSoapClient proxy = new ws_sidebargadgetssl_newSoapClient();
 
-                proxy.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(puta_lastDocumentsCompleted);
+                proxy.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(Documentos_lastDocumentsCompleted);
                 // The selected combo value is sent as the last argument, so the combo must have a
                 // selection whenever this runs.
                 proxy.lastDocumentsAsync(strlogin, registo, String.Format("{0:yyyy-MM-dd}", value), comboBox1.SelectedValue.ToString());
@@ -72,11 +72,11 @@ namespace SilverlightGadgetFlyout
             SilverlightGadget.Settings["FACT"] = encomenda.InvoiceNumber;
 
             ws_sidebargadgetssl_newSoapClient proxy3 = new ws_sidebargadgetssl_newSoapClient();
-            proxy3.getDocumentCompleted += new EventHandler<getDocumentCompletedEventArgs>(proxy3_getDocumentCompleted);
+            proxy3.getDocumentCompleted += new EventHandler<getDocumentCompletedEventArgs>(Documento_getDocumentCompleted);
             proxy3.getDocumentAsync(strlogin, number);
         }
 
-        private void proxy3_getDocumentCompleted(object sender, getDocumentCompletedEventArgs e)
+        private void Documento_getDocumentCompleted(object sender, getDocumentCompletedEventArgs e)
         {
             BusyDocumentos.IsBusy = false;
             // VALOR equal to 1 is treated as success. Any other value, or a failed call, takes the
@@ -230,11 +230,11 @@ namespace SilverlightGadgetFlyout
         {
             BusyDocumentos.IsBusy = true;
             ws_sidebargadgetssl_newSoapClient proxy4 = new ws_sidebargadgetssl_newSoapClient();
-            proxy4.getPdfDocumentCompleted += new EventHandler<getPdfDocumentCompletedEventArgs>(xpto_getPdfDocumentCompleted);
+            proxy4.getPdfDocumentCompleted += new EventHandler<getPdfDocumentCompletedEventArgs>(Pdfdocumento_getPdfDocumentCompleted);
             proxy4.getPdfDocumentAsync(strlogin, number, tipo);
         }
 
-        private void xpto_getPdfDocumentCompleted(object sender, getPdfDocumentCompletedEventArgs e)
+        private void Pdfdocumento_getPdfDocumentCompleted(object sender, getPdfDocumentCompletedEventArgs e)
         {
             if (e.Error == null && e.Result.VALOR == 1)
             {
@@ -381,7 +381,7 @@ namespace SilverlightGadgetFlyout
                 // Método para passar codigo no catch para o evento _Faulted
                 proxy3.InnerChannel.Faulted += new EventHandler(InnerChannel_Faulted);
 
-                proxy3.product_infoCompleted += new EventHandler<product_infoCompletedEventArgs>(serteste_product_infoCompleted);
+                proxy3.product_infoCompleted += new EventHandler<product_infoCompletedEventArgs>(procura_product_infoCompleted);
                 proxy3.product_infoAsync(strlogin, txtprocuracod.Text, txtprocurades.Text, txtprocuradci.Text);
                 BusyProdutos.IsBusy = true;
                 lblsentcart.Visibility = Visibility.Collapsed;
@@ -394,7 +394,7 @@ namespace SilverlightGadgetFlyout
             }
         }
 
-        private void serteste_product_infoCompleted(object sender, product_infoCompletedEventArgs e)
+        private void procura_product_infoCompleted(object sender, product_infoCompletedEventArgs e)
         {
             BusyProdutos.IsBusy = false;
             // A fresh empty collection is assigned first, so Products is never left holding the
@@ -489,14 +489,14 @@ namespace SilverlightGadgetFlyout
             // The same digit filter as the search box applies inside the quantity cell.
             onlynumbers(sender, e);
 
-            TextBox row = sender as TextBox;
+            TextBox txt = sender as TextBox;
             if (e.Key == Key.Delete || e.Key == Key.Back)
             {
                 // Delete or Backspace resets the quantity to 0, moves focus to the hidden control,
                 // and pushes the value to the bound item straight away.
-                row.Text = "0";
+                txt.Text = "0";
                 hidden.Focus();
-                row.GetBindingExpression(TextBox.TextProperty).UpdateSource();
+                txt.GetBindingExpression(TextBox.TextProperty).UpdateSource();
             }
         }
 

@@ -190,7 +190,7 @@ namespace SilverlightGadgetFlyout
        
 
 
-        private void Image_Click(object sender, RoutedEventArgs e)
+        private void fechaflyout_MouseLeftButtonUp(object sender, RoutedEventArgs e)
         {
             // Passing false closes the flyout.
             SilverlightGadgetUtilities.SilverlightGadget.Flyout(false);

@@ -218,11 +218,11 @@ namespace SilverlightGadgetFlyout
             else
                 estado = 0;
 
-            ws_sidebargadgetssl_newSoapClient getrecolhasalerta = new ws_sidebargadgetssl_newSoapClient();
-            getrecolhasalerta.getAlertCompleted += new EventHandler<getAlertCompletedEventArgs>(recebealertas_getAlertCompleted);
+            ws_sidebargadgetssl_newSoapClient recebealertas = new ws_sidebargadgetssl_newSoapClient();
+            recebealertas.getAlertCompleted += new EventHandler<getAlertCompletedEventArgs>(recebealertas_getAlertCompleted);
             // The search text is upper-cased before it is sent. The alert and pick-up searches
             // both do this.
-            getrecolhasalerta.getAlertAsync(strlogin, estado, String.Format("{0:yyyy-MM-dd}", data), txtprocuratxtalert.Text.ToUpper());
+            recebealertas.getAlertAsync(strlogin, estado, String.Format("{0:yyyy-MM-dd}", data), txtprocuratxtalert.Text.ToUpper());
         }
 
 
@@ -657,7 +657,7 @@ namespace SilverlightGadgetFlyout
             gridhome.Visibility = System.Windows.Visibility.Visible;
         }
 
-        private void puta_lastDocumentsCompleted(object sender, lastDocumentsCompletedEventArgs e)
+        private void Documentos_lastDocumentsCompleted(object sender, lastDocumentsCompletedEventArgs e)
         {
             BusyDocumentos.IsBusy = false;
 
@@ -744,16 +744,16 @@ namespace SilverlightGadgetFlyout
                 {
                     BusyDocumentos.IsBusy = true;
 
-                    DateTime Now = DateTime.Today;
+                    DateTime today = DateTime.Today;
                     // Caps the picker at today so a later search cannot pick a future date. The
                     // cap is only set on this default path.
-                    dpdatafact.DisplayDateEnd = new DateTime(Now.Year, Now.Month, Now.Day);
+                    dpdatafact.DisplayDateEnd = new DateTime(today.Year, today.Month, today.Day);
 
                     string myprocurar = txtprocurafact.Text;
                     DateTime mydata = new DateTime(1900, 1, 1);
 
                     ws_sidebargadgetssl_newSoapClient lastdocsget = new ws_sidebargadgetssl_newSoapClient();
-                    lastdocsget.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(puta_lastDocumentsCompleted);
+                    lastdocsget.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(Documentos_lastDocumentsCompleted);
                     lastdocsget.lastDocumentsAsync(strlogin, myprocurar, String.Format("{0:yyyy-MM-dd}", mydata), comboBox1.SelectedValue.ToString());
 
                     // Returning here keeps the default request from also sending the filtered
@@ -772,7 +772,7 @@ namespace SilverlightGadgetFlyout
             { myDATA = new DateTime(((DateTime)dpdatafact.SelectedDate).Year, ((DateTime)dpdatafact.SelectedDate).Month, ((DateTime)dpdatafact.SelectedDate).Day); }
 
             ws_sidebargadgetssl_newSoapClient lastdocsget2 = new ws_sidebargadgetssl_newSoapClient();
-            lastdocsget2.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(puta_lastDocumentsCompleted);
+            lastdocsget2.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(Documentos_lastDocumentsCompleted);
             lastdocsget2.lastDocumentsAsync(strlogin, myprocuraDOC, String.Format("{0:yyyy-MM-dd}", myDATA), comboBox1.SelectedValue.ToString());
 
         }

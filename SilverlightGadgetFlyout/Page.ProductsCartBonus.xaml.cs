@@ -363,9 +363,9 @@ namespace SilverlightGadgetFlyout
         private void chkbox_apenas_stk_Checked(object sender, RoutedEventArgs e)
         {
             // Verificar a datagrid e mostrar apenas os que têm stock
-            var collection = (from task in Products
-                              where task.STOCK != "ESGOTADO"  // excluir os produtos esgotados
-                              select task);
+            var collection = (from prod in Products
+                              where prod.STOCK != "ESGOTADO"  // excluir os produtos esgotados
+                              select prod);
             // The LINQ query is deferred: the grid and Count() each enumerate Products again, so
             // the filter always reflects the current collection.
             dgprod.ItemsSource = collection;
@@ -394,9 +394,9 @@ namespace SilverlightGadgetFlyout
         {
             // Only products with a non-empty STOCK are shown; a product whose STOCK is an empty
             // string is hidden even with the filter off.
-            var collection = (from task in Products
-                              where task.STOCK != ""  // verificar todos os que tiverem campo STOCK preenchido
-                              select task);
+            var collection = (from prod in Products
+                              where prod.STOCK != ""  // verificar todos os que tiverem campo STOCK preenchido
+                              select prod);
             dgprod.ItemsSource = collection;
             int n = collection.Count();
 

@@ -358,15 +358,15 @@ namespace SilverlightGadgetFlyout
                     // The quantity TextBox is found by name inside the first column's cell
                     // template. Renaming "txtcampanhaadd" in XAML would make this lookup return
                     // null.
-                    TextBox Remark = dgcampanhas.Columns[0].GetCellContent(selectedRow).FindName("txtcampanhaadd") as TextBox;
-                    if (Remark != null)
+                    TextBox txt = dgcampanhas.Columns[0].GetCellContent(selectedRow).FindName("txtcampanhaadd") as TextBox;
+                    if (txt != null)
                     {
-                        Remark.IsReadOnly = false;
-                        Remark.Focus();
+                        txt.IsReadOnly = false;
+                        txt.Focus();
                         // Passing true for handledEventsToo means TextBoxExt_KeyDown still receives
                         // keys that the TextBox has already marked as handled.
-                        Remark.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
-                        Remark.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
+                        txt.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
+                        txt.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
                     }
 
                 }

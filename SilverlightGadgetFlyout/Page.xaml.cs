@@ -125,11 +125,11 @@ namespace SilverlightGadgetFlyout
                     // date so the filter on date does not exclude any recent document.
                     DateTime data2 = new DateTime(1900, 01, 01);
 
-                    ws_sidebargadgetssl_newSoapClient puta = new ws_sidebargadgetssl_newSoapClient();
-                    puta.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(puta_lastDocumentsCompleted);
+                    ws_sidebargadgetssl_newSoapClient lastdocsget = new ws_sidebargadgetssl_newSoapClient();
+                    lastdocsget.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(Documentos_lastDocumentsCompleted);
                     // comboBox1 must have a selected value, or ToString throws here and the
                     // constructor fails.
-                    puta.lastDocumentsAsync(strlogin, num2, string.Format("{0:yyyy-MM-dd}", data2), comboBox1.SelectedValue.ToString());
+                    lastdocsget.lastDocumentsAsync(strlogin, num2, string.Format("{0:yyyy-MM-dd}", data2), comboBox1.SelectedValue.ToString());
 
                     break;
 
