@@ -530,9 +530,8 @@ namespace SilverlightGadgetFlyout
 
         private void imgapagautente_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            int registo = 0;
             // The delete image's Tag carries the record number of its row.
-            registo = Convert.ToInt32((sender as Image).Tag);
+            int registo = Convert.ToInt32((sender as Image).Tag);
             SilverlightGadget.Settings["EVENTO"] = "DEL";
             Chama_setutente("DEL", "U", registo);
         }

@@ -63,8 +63,7 @@ namespace SilverlightGadgetFlyout
             // Limpa Items para poder ver loading
             dgencdetalhe.ItemsSource = "";
 
-            INVOICE_HEADER encomenda = new INVOICE_HEADER();
-            encomenda = (INVOICE_HEADER)dgenc.SelectedItem;
+            INVOICE_HEADER encomenda = (INVOICE_HEADER)dgenc.SelectedItem;
             tipo = encomenda.TIPO_DOC;
             // Convert.ToInt32 throws when InvoiceNumber is not numeric. The number and type are
             // kept for the later PDF request.
@@ -83,7 +82,6 @@ namespace SilverlightGadgetFlyout
             // message path below.
             if (e.Error == null && e.OutPut.VALOR == 1)
             {
-                INVOICE_LINE detalhe = new INVOICE_LINE();
                 PagedCollectionView listaencomenda = new PagedCollectionView(e.Result.InvoiceLines);
                 listaencomenda.SortDescriptions.Add(new SortDescription("ProdName", ListSortDirection.Ascending));
 
@@ -627,11 +625,9 @@ namespace SilverlightGadgetFlyout
             gridproddetalhe.Visibility = Visibility.Visible;
 
             // Produto a passar para o ws
-            string auxref = "";
-
             // The image Tag carries the product reference. It is sent as the code with both other
             // search fields empty.
-            auxref = ((Image)sender).Tag.ToString();
+            string auxref = ((Image)sender).Tag.ToString();
 
             //Efetuar Chamada ao WS product_info (que retorna info prod)
 

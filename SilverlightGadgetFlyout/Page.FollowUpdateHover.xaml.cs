@@ -185,9 +185,8 @@ namespace SilverlightGadgetFlyout
         /// <param name="e">Resposta</param>
         private void imgapagaseguir_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            int codigo = 0;
             // The image's Tag carries the national code of its row. A null Tag converts to 0.
-            codigo = Convert.ToInt32((sender as Image).Tag);
+            int codigo = Convert.ToInt32((sender as Image).Tag);
 
             // "N" removes the product. The type comes from the checkboxes on the form, not from
             // the row being removed.

@@ -327,10 +327,7 @@ namespace SilverlightGadgetFlyout
                 plafinfogrid.Visibility = Visibility.Visible;
                 // The grid gets two columns on the first pair: titles right-aligned in column 0
                 // and values in column 1, one row per pair.
-                ObservableCollection<StructPair> pairobarray = new ObservableCollection<StructPair>();
-                // This replaces the empty collection created above. The loop reads only the
-                // service's list.
-                pairobarray = e.OutListPairs;
+                ObservableCollection<StructPair> pairobarray = e.OutListPairs;
                 
                 for (int i = 0; i < pairobarray.Count; i++)
                 {

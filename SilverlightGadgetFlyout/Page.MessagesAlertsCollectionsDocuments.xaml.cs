@@ -46,8 +46,7 @@ namespace SilverlightGadgetFlyout
             {
                 // Only IOException is caught here. Any other exception from the cast or from
                 // reading the fields is not caught by this block.
-                AlertClient objSelected = new AlertClient();
-                objSelected = dgnotificacoes.SelectedItem as AlertClient;
+                AlertClient objSelected = dgnotificacoes.SelectedItem as AlertClient;
                 myid_info = objSelected.IDInfo;
                 myorigem = objSelected.Origem;
             }
@@ -107,8 +106,7 @@ namespace SilverlightGadgetFlyout
             string myorigem = "";
             try
             {
-                AlertClient objSelected = new AlertClient();
-                objSelected = dginfocli.SelectedItem as AlertClient;
+                AlertClient objSelected = dginfocli.SelectedItem as AlertClient;
                 myid_info = objSelected.IDInfo;
                 myorigem = objSelected.Origem;
             }
@@ -407,10 +405,9 @@ namespace SilverlightGadgetFlyout
         {
             BusyMensagens.IsBusy = true;
 
-            int index = 0;
             // The alert id is read from the Tag of the clicked image, which the grid template must
             // bind. The trailing 2 is the status value this call sends for "cancel".
-            index = Convert.ToInt32(((Image)sender).Tag);
+            int index = Convert.ToInt32(((Image)sender).Tag);
            
             ws_sidebargadgetssl_newSoapClient cancela_status_alerta = new ws_sidebargadgetssl_newSoapClient();
             cancela_status_alerta.setStatusAlertCompleted += new EventHandler<setStatusAlertCompletedEventArgs>(cancela_status_setStatusAlertCompleted);
@@ -667,8 +664,6 @@ namespace SilverlightGadgetFlyout
             // other service calls in this file report their status through Result.VALOR instead.
             if (e.Error == null && e.OutPut.VALOR == 1)
             {
-                INVOICE_HEADER objdoc = new INVOICE_HEADER();
-                
                 // A successful call with zero documents is shown the same way as a failed call:
                 // the grid is emptied and the "none found" label is shown.
                 if (e.Result.Count == 0)

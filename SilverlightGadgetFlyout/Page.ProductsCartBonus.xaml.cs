@@ -112,15 +112,14 @@ namespace SilverlightGadgetFlyout
               
               txtprodbi.Text = "";
               txtcodnacbi.Text = "";
-              string codacesso = "";
         // Verificar qual o botão que foi carregado
 
-              codacesso = ((System.Windows.Controls.Image)sender).Tag.ToString();
+              string codacesso = ((System.Windows.Controls.Image)sender).Tag.ToString();
       
                 
               BusyProdutos.IsBusy = true;
               SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient client = new SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient();
-              ((System.ServiceModel.ICommunicationObject)client.InnerChannel).Faulted += new EventHandler(InnerChannel_Faulted);
+              client.InnerChannel.Faulted += new EventHandler(InnerChannel_Faulted);
               client.GetProdutosBICompleted += new EventHandler<SilverlightGadgetUtilities.ws_gadget_new.GetProdutosBICompletedEventArgs>(Getbi_GetProdutosBICompleted);
               client.GetProdutosBIAsync(strlogin,codacesso);
 
@@ -245,7 +244,7 @@ namespace SilverlightGadgetFlyout
                 // A 20 second operation timeout is set on this call; past it the call fails
                 // instead of waiting on the default.
                 client.InnerChannel.OperationTimeout = new System.TimeSpan(0, 0, 20); // Aumentar tempo de procura do serviço, para evitar timeout
-                ((System.ServiceModel.ICommunicationObject)client.InnerChannel).Faulted += new EventHandler(InnerChannel_Faulted);
+                client.InnerChannel.Faulted += new EventHandler(InnerChannel_Faulted);
                 client.product_infoCompleted += new EventHandler<SilverlightGadgetUtilities.ws_gadget_new.product_infoCompletedEventArgs>(alternativas_product_infoCompleted);
                 // The two empty strings leave the other search fields blank, so only the code from
                 // the label's Tag is searched.
@@ -311,7 +310,7 @@ namespace SilverlightGadgetFlyout
                     {
                         Prodcoop.Add(new SilverlightGadgetUtilities.ws_gadget_new.ORDER_LINES
                         {
-                            QTY = (decimal)Products[i].QTY
+                            QTY = Products[i].QTY
                             ,
                             NACIONAL_CODE = Products[i].CODIGO_NACIONAL
                             ,
@@ -441,11 +440,9 @@ namespace SilverlightGadgetFlyout
 
         // Verificar qual o botão que foi carregado
 
-        string codacesso = "";
-      
                 // The Tag must be set on the image; it is copied into the code search box so the
                 // results match what the box shows.
-                codacesso = ((System.Windows.Controls.Image)sender).Tag.ToString();
+                string codacesso = ((System.Windows.Controls.Image)sender).Tag.ToString();
            
 
         txtprocuracod.Text = codacesso;
@@ -455,7 +452,7 @@ namespace SilverlightGadgetFlyout
 
         SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient client = new SilverlightGadgetUtilities.ws_gadget_new.ws_sidebargadgetssl_newSoapClient();
         client.InnerChannel.OperationTimeout = new System.TimeSpan(0, 0, 20); // Aumentar tempo de procura do serviço, para evitar timeout
-        ((System.ServiceModel.ICommunicationObject)client.InnerChannel).Faulted += new EventHandler(InnerChannel_Faulted);
+        client.InnerChannel.Faulted += new EventHandler(InnerChannel_Faulted);
         client.product_infoCompleted += new EventHandler<SilverlightGadgetUtilities.ws_gadget_new.product_infoCompletedEventArgs>(prodrecfind_product_infoCompleted);
         client.product_infoAsync(strlogin, codacesso, "", "");
         BusyProdutos.IsBusy = true;
@@ -551,10 +548,8 @@ namespace SilverlightGadgetFlyout
         if (dgcart.SelectedItems.Count > 0)
         {
         lblmsg.Visibility = Visibility.Collapsed;
-        ProdcoopDummy = new ObservableCollection<ORDER_LINES>();
         // ProdcoopDummy is given the same collection instance as Prodcoop, not a copy, so the
-        // removals below change Prodcoop directly and the new collection made on the line before
-        // is thrown away.
+        // removals below change Prodcoop directly.
         ProdcoopDummy = Prodcoop;
 
         //Obter quais os ítems selecionados para apagar
@@ -585,12 +580,12 @@ namespace SilverlightGadgetFlyout
             {
                 // Quais os ítems que se pretendem calcular
                 // Retirar o valor da informação da datagrid
-                total_value += (decimal)(item.PRICE * item.QTY);
+                total_value += (item.PRICE * item.QTY);
                 // The total label is set inside the loop, so it is left with its old value when
                 // the cart is now empty; the zero-count branch below resets it.
                 lbltotal.Content = total_value.ToString() + " €";
 
-                pvp_value += (decimal)item.PRICE_NO_DISCOUNT * item.QTY;
+                pvp_value += item.PRICE_NO_DISCOUNT * item.QTY;
             }
 
             poupou_value = pvp_value - total_value;
@@ -609,8 +604,7 @@ namespace SilverlightGadgetFlyout
 
             // Repor a imagem do botão de apagar
 
-            BitmapImage imagesource = new BitmapImage(new Uri("Images/apagar_encomenda.png", UriKind.Relative));
-            imgdelete.Source = imagesource;
+            imgdelete.Source = new BitmapImage(new Uri("Images/apagar_encomenda.png", UriKind.Relative));
 
             // Actualizar total de registos no carrinho
         SilverlightGadget.Settings["NUMPRODSCARRINHO"] = Prodcoop.Count.ToString();

@@ -31,10 +31,10 @@ namespace SilverlightGadgetFlyout
             contar_rotas = 1;
             try
             {
-                // The first entry's cutoff is the countdown target. This cast, the [0] and [1]
-                // lookups and the clock check all sit inside the try. An empty or one-entry list,
-                // or a missing cutoff, lands in the catch, which hides the countdown.
-                proxima_hora = ((DateTime)rotas[0].EncLimite);
+                // The first entry's cutoff is the countdown target. The [0] and [1] lookups and
+                // the clock check all sit inside the try. An empty or one-entry list, or a
+                // departure that is not a date, lands in the catch, which hides the countdown.
+                proxima_hora = rotas[0].EncLimite;
                 // If the first cutoff has already passed, the target becomes the first entry's
                 // departure date with the time of day of the second entry's cutoff. Example:
                 // departure on some day at 14:00 and a second cutoff of 11:30 give 11:30 on that
@@ -42,14 +42,11 @@ namespace SilverlightGadgetFlyout
                 if (proxima_hora < DateTime.Now)
                 {
                     DateTime a = Convert.ToDateTime(rotas[0].HoraPartida).Date;
-                    DateTime b = (DateTime)rotas[1].EncLimite;
-                    DateTime c = a.Add(b.TimeOfDay);
-                    proxima_hora = c;
+                    DateTime b = rotas[1].EncLimite;
+                    proxima_hora = a.Add(b.TimeOfDay);
                 }
 
                 DateTime d, f;
-                d = new DateTime();
-                f = new DateTime();
 
                 // This builds a window from ten minutes before now to ten minutes after. The clock
                 // counts as right if the hour of any of the three times equals the server hour in
@@ -239,10 +236,9 @@ namespace SilverlightGadgetFlyout
 
         void timer_Tick(object sender, EventArgs e)
         {
-            DateTime dt_aux = DateTime.Now;
             // This is the time left until the cutoff picked in proxima_hora. It goes negative once
             // the cutoff has passed.
-            TimeSpan temprestante = proxima_hora.Subtract(dt_aux);
+            TimeSpan temprestante = proxima_hora.Subtract(DateTime.Now);
             // Hours are whole total hours, so a gap longer than a day shows more than 24. Minutes
             // and seconds are not padded. Example: 1 h 5 min 3 s shows as "1:5:3". After the
             // cutoff the parts turn negative, for example 2 min 10 s late shows "0:-2:-10".

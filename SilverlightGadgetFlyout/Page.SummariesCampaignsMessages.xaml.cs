@@ -347,7 +347,7 @@ namespace SilverlightGadgetFlyout
                     // Rows are reused as the grid scrolls. Removing the handler before adding it
                     // keeps a reused row from running rowbcampanhas_MouseLeftButtonUp more than
                     // once per click.
-                    row.MouseLeftButtonUp -= rowbcampanhas_MouseLeftButtonUp; ;
+                    row.MouseLeftButtonUp -= rowbcampanhas_MouseLeftButtonUp;
                     row.MouseLeftButtonUp += rowbcampanhas_MouseLeftButtonUp; 
 
                 }
@@ -724,9 +724,7 @@ namespace SilverlightGadgetFlyout
                     string origemids = "";
                     try
                     {
-                        ws_gadget_new.AlertClient selectedMessage = new ws_gadget_new.AlertClient();
-
-                        selectedMessage = (dginfocli.SelectedItem) as ws_gadget_new.AlertClient;
+                        ws_gadget_new.AlertClient selectedMessage = (dginfocli.SelectedItem) as ws_gadget_new.AlertClient;
 
                         idinfomen = selectedMessage.IDInfo;
                         origemids = selectedMessage.Origem;
@@ -769,8 +767,7 @@ namespace SilverlightGadgetFlyout
                     {
                         try
                         {
-                            ws_gadget_new.AlertClient selectedMessage = new ws_gadget_new.AlertClient();
-                            selectedMessage = (dgnotificacoes.SelectedItem) as ws_gadget_new.AlertClient;
+                            ws_gadget_new.AlertClient selectedMessage = (dgnotificacoes.SelectedItem) as ws_gadget_new.AlertClient;
                             idinfomen = selectedMessage.IDInfo;
                             origemids = selectedMessage.Origem;
                         }

@@ -98,7 +98,7 @@ namespace SilverlightGadgetFlyout
                     rotcalendar.SelectionMode = CalendarSelectionMode.MultipleRange;
                     rotcalendar.SelectedDate = new DateTime(today.Year, today.Month, today.Day);
                     rotcalendar.DisplayDateStart = new DateTime(today.Year, today.Month, today.Day);
-                    rotcalendar.DisplayDateEnd = (today.AddDays(7)); ;
+                    rotcalendar.DisplayDateEnd = today.AddDays(7);
 
                     BusyRotas.IsBusy = true;
                     ws_sidebargadgetssl_newSoapClient proxy2 = new ws_sidebargadgetssl_newSoapClient();
