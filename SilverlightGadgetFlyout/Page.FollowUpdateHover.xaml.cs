@@ -364,8 +364,7 @@ namespace SilverlightGadgetFlyout
             // Each pair of hover handlers swaps the same image. Enter loads the highlighted file
             // and Leave restores the resting one. Relative paths resolve inside the application
             // package, and a new BitmapImage is created on every event.
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cinzento.jpg", UriKind.Relative));
-            btnsendutente.Source = mouse_leave;
+            btnsendutente.Source = new BitmapImage(new Uri("Images/enviar_cinzento.jpg", UriKind.Relative));
         }
 
         /// <summary>
@@ -374,349 +373,280 @@ namespace SilverlightGadgetFlyout
         /// </summary>
         private void btnsendutente_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cor.jpg", UriKind.Relative));
-            btnsendutente.Source = mouse_leave;
+            btnsendutente.Source = new BitmapImage(new Uri("Images/enviar_cor.jpg", UriKind.Relative));
         }
         private void btnsendseguir_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cor.jpg", UriKind.Relative));
-            btnsendseguir.Source = mouse_leave;
+            btnsendseguir.Source = new BitmapImage(new Uri("Images/enviar_cor.jpg", UriKind.Relative));
         }
         private void btnsendseguir_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cinzento.jpg", UriKind.Relative));
-            btnsendseguir.Source = mouse_leave;
+            btnsendseguir.Source = new BitmapImage(new Uri("Images/enviar_cinzento.jpg", UriKind.Relative));
         }
         private void imgbackatualizar_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgbackatualizar.Source = mouse_leave;
+            imgbackatualizar.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgbackatualizar_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgbackatualizar.Source = mouse_leave;
+            imgbackatualizar.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void imgbackutente_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgbackutente.Source = mouse_leave;
+            imgbackutente.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgbackutente_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgbackutente.Source = mouse_leave;
+            imgbackutente.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void imgbackseguir_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgbackseguir.Source = mouse_leave;
+            imgbackseguir.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgbackseguir_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgbackseguir.Source = mouse_leave;
+            imgbackseguir.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void imgbackbonus_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgbackbonus.Source = mouse_leave;
+            imgbackbonus.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgbackbonus_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgbackbonus.Source = mouse_leave;
+            imgbackbonus.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void imgbackhome_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/fechar_cor.png", UriKind.Relative));
-            imgbackhome.Source = mouse_leave;
+            imgbackhome.Source = new BitmapImage(new Uri("Images/fechar_cor.png", UriKind.Relative));
         }
         private void imgbackhome_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/fechar_cinzento.png", UriKind.Relative));
-            imgbackhome.Source = mouse_leave;
+            imgbackhome.Source = new BitmapImage(new Uri("Images/fechar_cinzento.png", UriKind.Relative));
         }
         private void imgbackpub_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/fechar_cinzento.png", UriKind.Relative));
-            imgbackpub.Source = mouse_leave;
+            imgbackpub.Source = new BitmapImage(new Uri("Images/fechar_cinzento.png", UriKind.Relative));
         }
 
         private void imgbackpub_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/fechar_cor.png", UriKind.Relative));
-            imgbackpub.Source = mouse_leave;
+            imgbackpub.Source = new BitmapImage(new Uri("Images/fechar_cor.png", UriKind.Relative));
         }
         private void imgback4_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgback4.Source = mouse_leave;
+            imgback4.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgback4_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgback4.Source = mouse_leave;
+            imgback4.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void imgsend_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_encomenda_amarelo.png", UriKind.Relative));
-            imgsend.Source = mouse_leave;
+            imgsend.Source = new BitmapImage(new Uri("Images/enviar_encomenda_amarelo.png", UriKind.Relative));
         }
         private void imgsend_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_encomenda.png", UriKind.Relative));
-            imgsend.Source = mouse_leave;
+            imgsend.Source = new BitmapImage(new Uri("Images/enviar_encomenda.png", UriKind.Relative));
         }
         private void imgdelete_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/apagar_encomenda_amarelo.png", UriKind.Relative));
-            imgdelete.Source = mouse_leave;
+            imgdelete.Source = new BitmapImage(new Uri("Images/apagar_encomenda_amarelo.png", UriKind.Relative));
         }
         private void imgdelete_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/apagar_encomenda.png", UriKind.Relative));
-            imgdelete.Source = mouse_leave;
+            imgdelete.Source = new BitmapImage(new Uri("Images/apagar_encomenda.png", UriKind.Relative));
         }
         private void img_back_search_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_pesquisa_amarelo.png", UriKind.Relative));
-            img_back_search.Source = mouse_leave;
+            img_back_search.Source = new BitmapImage(new Uri("Images/voltar_pesquisa_amarelo.png", UriKind.Relative));
         }
         private void img_back_search_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_pesquisa.png", UriKind.Relative));
-            img_back_search.Source = mouse_leave;
+            img_back_search.Source = new BitmapImage(new Uri("Images/voltar_pesquisa.png", UriKind.Relative));
         }
         private void img_back_bi_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_pesquisa_amarelo.png", UriKind.Relative));
-            img_back_bi.Source = mouse_leave;
+            img_back_bi.Source = new BitmapImage(new Uri("Images/voltar_pesquisa_amarelo.png", UriKind.Relative));
         }
         private void img_back_bi_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_pesquisa.png", UriKind.Relative));
-            img_back_bi.Source = mouse_leave;
+            img_back_bi.Source = new BitmapImage(new Uri("Images/voltar_pesquisa.png", UriKind.Relative));
         }
         private void imgback_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgback.Source = mouse_leave;
+            imgback.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgback_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgback.Source = mouse_leave;
+            imgback.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void btnprocura_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
-            btnprocura.Source = mouse_leave;
+            btnprocura.Source = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
         }
         private void btnprocura_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
-            btnprocura.Source = mouse_leave;
+            btnprocura.Source = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
         }
         private void imgsearchbonus_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
-            imgsearchbonus.Source = mouse_leave;
+            imgsearchbonus.Source = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
         }
         private void imgsearchbonus_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
-            imgsearchbonus.Source = mouse_leave;
+            imgsearchbonus.Source = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
         }
         private void imgsearchcampanhas_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
-            imgsearchcampanhas.Source = mouse_leave;
+            imgsearchcampanhas.Source = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
         }
         private void imgsearchcampanhas_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
-            imgsearchcampanhas.Source = mouse_leave;
+            imgsearchcampanhas.Source = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
         }
         private void addtocart_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/juntar_cor.jpg", UriKind.Relative));
-            addtocart.Source = mouse_leave;
+            addtocart.Source = new BitmapImage(new Uri("Images/juntar_cor.jpg", UriKind.Relative));
         }
         private void addtocart_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/juntar_cinzento.jpg", UriKind.Relative));
-            addtocart.Source = mouse_leave;
+            addtocart.Source = new BitmapImage(new Uri("Images/juntar_cinzento.jpg", UriKind.Relative));
         }
         private void addbonustocart_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/juntar_cor.jpg", UriKind.Relative));
-            addbonustocart.Source = mouse_leave;
+            addbonustocart.Source = new BitmapImage(new Uri("Images/juntar_cor.jpg", UriKind.Relative));
         }
         private void addbonustocart_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/juntar_cinzento.jpg", UriKind.Relative));
-            addbonustocart.Source = mouse_leave;
+            addbonustocart.Source = new BitmapImage(new Uri("Images/juntar_cinzento.jpg", UriKind.Relative));
         }
         private void imgback2_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgback2.Source = mouse_leave;
+            imgback2.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgback2_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgback2.Source = mouse_leave;
+            imgback2.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void imgpdfsave_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/savepdf_hover.png", UriKind.Relative));
-            imgpdfsave.Source = mouse_leave;
+            imgpdfsave.Source = new BitmapImage(new Uri("Images/savepdf_hover.png", UriKind.Relative));
         }
         private void imgpdfsave_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/savepdf.png", UriKind.Relative));
-            imgpdfsave.Source = mouse_leave;
+            imgpdfsave.Source = new BitmapImage(new Uri("Images/savepdf.png", UriKind.Relative));
         }
         private void imgpdf_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/arquivar_documento_verde.png", UriKind.Relative));
-            imgpdf.Source = mouse_leave;
+            imgpdf.Source = new BitmapImage(new Uri("Images/arquivar_documento_verde.png", UriKind.Relative));
         }
         private void imgpdf_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/arquivar_documento_vermelho.png", UriKind.Relative));
-            imgpdf.Source = mouse_leave;
+            imgpdf.Source = new BitmapImage(new Uri("Images/arquivar_documento_vermelho.png", UriKind.Relative));
         }
         private void backinfo_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            backinfo.Source = mouse_leave;
+            backinfo.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void backinfo_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            backinfo.Source = mouse_leave;
+            backinfo.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void btnprocurafact_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
-            btnprocurafact.Source = mouse_leave;
+            btnprocurafact.Source = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
         }
         private void btnprocurafact_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
-            btnprocurafact.Source = mouse_leave;
+            btnprocurafact.Source = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
         }
         private void btnprocurarecolhas_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
-            btnprocurarecolhas.Source = mouse_leave;
+            btnprocurarecolhas.Source = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
         }
         private void btnprocurarecolhas_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
-            btnprocurarecolhas.Source = mouse_leave;
+            btnprocurarecolhas.Source = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
         }
         private void btnreturnrecolhas_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            btnreturnrecolhas.Source = mouse_leave;
+            btnreturnrecolhas.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void btnreturnrecolhas_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            btnreturnrecolhas.Source = mouse_leave;
+            btnreturnrecolhas.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void btnsendrecolha_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cor.jpg", UriKind.Relative));
-            btnsendrecolha.Source = mouse_leave;
+            btnsendrecolha.Source = new BitmapImage(new Uri("Images/enviar_cor.jpg", UriKind.Relative));
         }
         private void btnsendrecolha_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/enviar_cinzento.jpg", UriKind.Relative));
-            btnsendrecolha.Source = mouse_leave;
+            btnsendrecolha.Source = new BitmapImage(new Uri("Images/enviar_cinzento.jpg", UriKind.Relative));
         }
         private void btnseerecolhas_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/consultarhistorico_cor.png", UriKind.Relative));
-            btnseerecolhas.Source = mouse_leave;
+            btnseerecolhas.Source = new BitmapImage(new Uri("Images/consultarhistorico_cor.png", UriKind.Relative));
         }
         private void btnseerecolhas_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/consultarhistorico.png", UriKind.Relative));
-            btnseerecolhas.Source = mouse_leave;
+            btnseerecolhas.Source = new BitmapImage(new Uri("Images/consultarhistorico.png", UriKind.Relative));
         }
         private void imgbackinforec_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgbackinforec.Source = mouse_leave;
+            imgbackinforec.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgbackinforec_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgbackinforec.Source = mouse_leave;
+            imgbackinforec.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void btnprocuraalerts_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
-            btnprocuraalerts.Source = mouse_leave;
+            btnprocuraalerts.Source = new BitmapImage(new Uri("Images/procurar_cor.jpg", UriKind.Relative));
         }
         private void btnprocuraalerts_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
-            btnprocuraalerts.Source = mouse_leave;
+            btnprocuraalerts.Source = new BitmapImage(new Uri("Images/procurar_cinzento.jpg", UriKind.Relative));
         }
         private void btnreturnalerts_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            btnreturnalerts.Source = mouse_leave;
+            btnreturnalerts.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void btnreturnalerts_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            btnreturnalerts.Source = mouse_leave;
+            btnreturnalerts.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void imgbackinfo_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgbackinfo.Source = mouse_leave;
+            imgbackinfo.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void imgbackinfo_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgbackinfo.Source = mouse_leave;
+            imgbackinfo.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void btnseealerts_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/consultarhistorico_cor.png", UriKind.Relative));
-            btnseealerts.Source = mouse_leave;
+            btnseealerts.Source = new BitmapImage(new Uri("Images/consultarhistorico_cor.png", UriKind.Relative));
         }
         private void btnseealerts_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/consultarhistorico.png", UriKind.Relative));
-            btnseealerts.Source = mouse_leave;
+            btnseealerts.Source = new BitmapImage(new Uri("Images/consultarhistorico.png", UriKind.Relative));
         }
         private void imgbackinfofar_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgbackinfofar.Source = mouse_leave;
+            imgbackinfofar.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
         private void imgbackinfofar_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgbackinfofar.Source = mouse_leave;
+            imgbackinfofar.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgbacknotificacoes_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            imgbacknotificacoes.Source = mouse_leave;
+            imgbacknotificacoes.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
         private void imgbacknotificacoes_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource mouse_leave = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            imgbacknotificacoes.Source = mouse_leave;
+            imgbacknotificacoes.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
     }
 }

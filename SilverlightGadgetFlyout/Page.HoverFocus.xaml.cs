@@ -22,14 +22,12 @@ namespace SilverlightGadgetFlyout
         /// </summary>
         private void imgbackcamp_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource imageback = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            this.imgbackcamp.Source = imageback;
+            this.imgbackcamp.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
 
         private void imgbackcamp_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource imageback = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            this.imgbackcamp.Source = imageback;
+            this.imgbackcamp.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }    
         #endregion
 
@@ -39,14 +37,12 @@ namespace SilverlightGadgetFlyout
         {
             // The archive image shows green on hover and red at rest, rather than the colour/grey
             // pairing used by the back images.
-            ImageSource imagegerarpdf = new BitmapImage(new Uri("Images/arquivar_documento_verde.png", UriKind.Relative));
-            this.imgpdfres.Source = imagegerarpdf;
+            this.imgpdfres.Source = new BitmapImage(new Uri("Images/arquivar_documento_verde.png", UriKind.Relative));
         }
 
         private void imgpdfres_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource imagegerarpdf = new BitmapImage(new Uri("Images/arquivar_documento_vermelho.png", UriKind.Relative));
-            this.imgpdfres.Source = imagegerarpdf;
+            this.imgpdfres.Source = new BitmapImage(new Uri("Images/arquivar_documento_vermelho.png", UriKind.Relative));
         }
 
         /// <summary>
@@ -55,38 +51,32 @@ namespace SilverlightGadgetFlyout
         /// </summary>
         private void imgbackres_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource imageback = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            this.imgbackres.Source = imageback;
+            this.imgbackres.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
 
         private void imgbackres_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource imageback = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            this.imgbackres.Source = imageback;
+            this.imgbackres.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
 
         private void imgback3_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource imageback = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            this.imgback3.Source = imageback;
+            this.imgback3.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
 
         private void imgback3_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource imageback = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            this.imgback3.Source = imageback;
+            this.imgback3.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
 
         private void imgback22_MouseEnter(object sender, MouseEventArgs e)
         {
-            ImageSource imageback = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
-            this.imgback22.Source = imageback;
+            this.imgback22.Source = new BitmapImage(new Uri("Images/voltar_cor.png", UriKind.Relative));
         }
 
         private void imgback22_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource imageback = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
-            this.imgback22.Source = imageback;
+            this.imgback22.Source = new BitmapImage(new Uri("Images/voltar_cinzento.png", UriKind.Relative));
         }
 
         #endregion
@@ -99,14 +89,12 @@ namespace SilverlightGadgetFlyout
             // SilverlightGadgetFlyout assembly and .jpg files, so these URIs resolve differently
             // from the plain "Images/..." paths above; keep that form when renaming the assembly
             // or moving the files.
-            ImageSource imageback = new BitmapImage(new Uri("/SilverlightGadgetFlyout;component/Images/enviar_cor.jpg", UriKind.Relative));
-            this.btnsendalert.Source = imageback;
+            this.btnsendalert.Source = new BitmapImage(new Uri("/SilverlightGadgetFlyout;component/Images/enviar_cor.jpg", UriKind.Relative));
         }
 
         private void btnsendalert_MouseLeave(object sender, MouseEventArgs e)
         {
-            ImageSource imageback = new BitmapImage(new Uri("/SilverlightGadgetFlyout;component/Images/enviar_cinzento.jpg", UriKind.Relative));
-            this.btnsendalert.Source = imageback;
+            this.btnsendalert.Source = new BitmapImage(new Uri("/SilverlightGadgetFlyout;component/Images/enviar_cinzento.jpg", UriKind.Relative));
         }
 
         #endregion
