@@ -118,7 +118,7 @@ namespace SilverlightGadgetFlyout
         /// </summary>
         private void txtNormalChangeLabel(Label lbl_param)
         {
-            lbl_param.Foreground = new SolidColorBrush(Color.FromArgb(255, 255, 255, 255));
+            lbl_param.Foreground = new SolidColorBrush(Colors.White);
         }
 
         /// <summary>

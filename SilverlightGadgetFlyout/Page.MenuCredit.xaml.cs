@@ -243,11 +243,10 @@ namespace SilverlightGadgetFlyout
         {
             if (e.Error == null && e.Result.VALOR == 1)
             {
-                byte[] binimg = e.FileContent;
                 BitmapImage bInput = new BitmapImage();
                 // SetSource reads the image while the stream is open, so the stream can be
                 // disposed once that call returns.
-                using (MemoryStream ms = new MemoryStream(binimg))
+                using (MemoryStream ms = new MemoryStream(e.FileContent))
                 {
                     bInput.SetSource(ms);
                 }

@@ -142,8 +142,8 @@ namespace SilverlightGadgetFlyout
 
                     dgcart.ItemsSource = Prodcoop;
 
-                    decimal cenas, poupou, sem_desconto;
-                    cenas = 0;
+                    decimal total, poupou, sem_desconto;
+                    total = 0;
                     poupou = 0;
                     sem_desconto = 0;
 
@@ -157,15 +157,15 @@ namespace SilverlightGadgetFlyout
                             // Example: PRICE 2.50 and QTY 4 add 10.00 to the total; with
                             // PRICE_NO_DISCOUNT 3.00 the undiscounted sum grows by 12.00, so 2.00
                             // is shown as saved.
-                            cenas = cenas + (item.PRICE * item.QTY);
+                            total = total + (item.PRICE * item.QTY);
                             // The total label is rewritten on every line, so with no lines it
                             // keeps its design-time content.
-                            lbltotal.Content = cenas + " €";
+                            lbltotal.Content = total + " €";
                             sem_desconto = sem_desconto + (item.PRICE_NO_DISCOUNT * item.QTY);
                         }
                         // The saving is the undiscounted sum minus the charged sum and is negative
                         // if a discounted price exceeds its list price.
-                        poupou = sem_desconto - cenas;
+                        poupou = sem_desconto - total;
                         lblpoupou.Content = poupou + " €";
                     }
                     catch
