@@ -759,7 +759,6 @@ namespace SilverlightGadgetFlyout
                     // indicator goes off here.
                     foreach (Object selectItem in dgnotificacoes.ItemsSource)
                     {
-                        var test = (ws_gadget_new.AlertClient)selectItem;
                         e_vazio = e_vazio + 1;
                     }
 
