@@ -16,7 +16,7 @@ namespace SilverlightGadgetFlyout
     {
         IsolatedStorageSettings appSettingsCoop = IsolatedStorageSettings.ApplicationSettings;
 
-        ObservableCollection<ROTA> coiso = new ObservableCollection<ROTA>();
+        ObservableCollection<ROTA> rotas = new ObservableCollection<ROTA>();
         ObservableCollection<PRODUCT> Products;
         ObservableCollection<PRODUCT_BONUS> Products_Bonus;
         ObservableCollection<PRODUCT_BONUS> Products_Campanhas;
@@ -98,7 +98,7 @@ namespace SilverlightGadgetFlyout
                     rotcalendar.SelectionMode = CalendarSelectionMode.MultipleRange;
                     rotcalendar.SelectedDate = new DateTime(today.Year, today.Month, today.Day);
                     rotcalendar.DisplayDateStart = new DateTime(today.Year, today.Month, today.Day);
-                    rotcalendar.DisplayDateEnd = (today.AddDays(7)); ;
+                    rotcalendar.DisplayDateEnd = today.AddDays(7);
 
                     BusyRotas.IsBusy = true;
                     ws_sidebargadgetssl_newSoapClient proxy2 = new ws_sidebargadgetssl_newSoapClient();
@@ -106,7 +106,7 @@ namespace SilverlightGadgetFlyout
                     // InnerChannel_Faulted.
                     proxy2.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(10000);
                     proxy2.InnerChannel.Faulted += new EventHandler(InnerChannel_Faulted);
-                    proxy2.rotaCompleted += new EventHandler<rotaCompletedEventArgs>(proxy2_rotaCompleted);
+                    proxy2.rotaCompleted += new EventHandler<rotaCompletedEventArgs>(Rotas_rotaCompleted);
                     proxy2.rotaAsync(strlogin);
 
                     break;
@@ -125,11 +125,11 @@ namespace SilverlightGadgetFlyout
                     // date so the filter on date does not exclude any recent document.
                     DateTime data2 = new DateTime(1900, 01, 01);
 
-                    ws_sidebargadgetssl_newSoapClient puta = new ws_sidebargadgetssl_newSoapClient();
-                    puta.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(puta_lastDocumentsCompleted);
+                    ws_sidebargadgetssl_newSoapClient lastdocsget = new ws_sidebargadgetssl_newSoapClient();
+                    lastdocsget.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(Documentos_lastDocumentsCompleted);
                     // comboBox1 must have a selected value, or ToString throws here and the
                     // constructor fails.
-                    puta.lastDocumentsAsync(strlogin, num2, string.Format("{0:yyyy-MM-dd}", data2), comboBox1.SelectedValue.ToString());
+                    lastdocsget.lastDocumentsAsync(strlogin, num2, string.Format("{0:yyyy-MM-dd}", data2), comboBox1.SelectedValue.ToString());
 
                     break;
 
@@ -142,8 +142,8 @@ namespace SilverlightGadgetFlyout
 
                     dgcart.ItemsSource = Prodcoop;
 
-                    decimal cenas, poupou, sem_desconto;
-                    cenas = 0;
+                    decimal total, poupou, sem_desconto;
+                    total = 0;
                     poupou = 0;
                     sem_desconto = 0;
 
@@ -157,15 +157,15 @@ namespace SilverlightGadgetFlyout
                             // Example: PRICE 2.50 and QTY 4 add 10.00 to the total; with
                             // PRICE_NO_DISCOUNT 3.00 the undiscounted sum grows by 12.00, so 2.00
                             // is shown as saved.
-                            cenas = cenas + (item.PRICE * item.QTY);
+                            total = total + (item.PRICE * item.QTY);
                             // The total label is rewritten on every line, so with no lines it
                             // keeps its design-time content.
-                            lbltotal.Content = cenas + " €";
+                            lbltotal.Content = total + " €";
                             sem_desconto = sem_desconto + (item.PRICE_NO_DISCOUNT * item.QTY);
                         }
                         // The saving is the undiscounted sum minus the charged sum and is negative
                         // if a discounted price exceeds its list price.
-                        poupou = sem_desconto - cenas;
+                        poupou = sem_desconto - total;
                         lblpoupou.Content = poupou + " €";
                     }
                     catch

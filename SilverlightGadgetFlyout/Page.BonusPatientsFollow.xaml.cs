@@ -157,16 +157,16 @@ namespace SilverlightGadgetFlyout
         {
             DataGridRow row_sender = sender as DataGridRow;
             // The cell template in column 0 must contain a TextBox named txtbonusadd.
-            TextBox p = dgbonus.Columns[0].GetCellContent(row_sender).FindName("txtbonusadd") as TextBox;
+            TextBox txt = dgbonus.Columns[0].GetCellContent(row_sender).FindName("txtbonusadd") as TextBox;
 
-            if (p != null)
+            if (txt != null)
             {
-                p.IsReadOnly = false;
-                p.Focus();
+                txt.IsReadOnly = false;
+                txt.Focus();
                 // With handledEventsToo set to true, TextBoxExt_KeyDown also receives keys the TextBox
                 // has already handled.
-                p.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
-                p.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
+                txt.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
+                txt.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
             }
         }
 
@@ -530,9 +530,8 @@ namespace SilverlightGadgetFlyout
 
         private void imgapagautente_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            int registo = 0;
             // The delete image's Tag carries the record number of its row.
-            registo = Convert.ToInt32((sender as Image).Tag);
+            int registo = Convert.ToInt32((sender as Image).Tag);
             SilverlightGadget.Settings["EVENTO"] = "DEL";
             Chama_setutente("DEL", "U", registo);
         }

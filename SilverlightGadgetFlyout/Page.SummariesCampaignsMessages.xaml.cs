@@ -347,7 +347,7 @@ namespace SilverlightGadgetFlyout
                     // Rows are reused as the grid scrolls. Removing the handler before adding it
                     // keeps a reused row from running rowbcampanhas_MouseLeftButtonUp more than
                     // once per click.
-                    row.MouseLeftButtonUp -= rowbcampanhas_MouseLeftButtonUp; ;
+                    row.MouseLeftButtonUp -= rowbcampanhas_MouseLeftButtonUp;
                     row.MouseLeftButtonUp += rowbcampanhas_MouseLeftButtonUp; 
 
                 }
@@ -358,15 +358,15 @@ namespace SilverlightGadgetFlyout
                     // The quantity TextBox is found by name inside the first column's cell
                     // template. Renaming "txtcampanhaadd" in XAML would make this lookup return
                     // null.
-                    TextBox Remark = dgcampanhas.Columns[0].GetCellContent(selectedRow).FindName("txtcampanhaadd") as TextBox;
-                    if (Remark != null)
+                    TextBox txt = dgcampanhas.Columns[0].GetCellContent(selectedRow).FindName("txtcampanhaadd") as TextBox;
+                    if (txt != null)
                     {
-                        Remark.IsReadOnly = false;
-                        Remark.Focus();
+                        txt.IsReadOnly = false;
+                        txt.Focus();
                         // Passing true for handledEventsToo means TextBoxExt_KeyDown still receives
                         // keys that the TextBox has already marked as handled.
-                        Remark.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
-                        Remark.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
+                        txt.RemoveHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown));
+                        txt.AddHandler(TextBox.KeyDownEvent, new KeyEventHandler(TextBoxExt_KeyDown), true);
                     }
 
                 }
@@ -724,9 +724,7 @@ namespace SilverlightGadgetFlyout
                     string origemids = "";
                     try
                     {
-                        ws_gadget_new.AlertClient selectedMessage = new ws_gadget_new.AlertClient();
-
-                        selectedMessage = (dginfocli.SelectedItem) as ws_gadget_new.AlertClient;
+                        ws_gadget_new.AlertClient selectedMessage = (dginfocli.SelectedItem) as ws_gadget_new.AlertClient;
 
                         idinfomen = selectedMessage.IDInfo;
                         origemids = selectedMessage.Origem;
@@ -761,7 +759,6 @@ namespace SilverlightGadgetFlyout
                     // indicator goes off here.
                     foreach (Object selectItem in dgnotificacoes.ItemsSource)
                     {
-                        var test = (ws_gadget_new.AlertClient)selectItem;
                         e_vazio = e_vazio + 1;
                     }
 
@@ -769,8 +766,7 @@ namespace SilverlightGadgetFlyout
                     {
                         try
                         {
-                            ws_gadget_new.AlertClient selectedMessage = new ws_gadget_new.AlertClient();
-                            selectedMessage = (dgnotificacoes.SelectedItem) as ws_gadget_new.AlertClient;
+                            ws_gadget_new.AlertClient selectedMessage = (dgnotificacoes.SelectedItem) as ws_gadget_new.AlertClient;
                             idinfomen = selectedMessage.IDInfo;
                             origemids = selectedMessage.Origem;
                         }

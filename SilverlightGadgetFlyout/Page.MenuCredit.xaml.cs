@@ -190,7 +190,7 @@ namespace SilverlightGadgetFlyout
        
 
 
-        private void Image_Click(object sender, RoutedEventArgs e)
+        private void fechaflyout_MouseLeftButtonUp(object sender, RoutedEventArgs e)
         {
             // Passing false closes the flyout.
             SilverlightGadgetUtilities.SilverlightGadget.Flyout(false);
@@ -243,11 +243,10 @@ namespace SilverlightGadgetFlyout
         {
             if (e.Error == null && e.Result.VALOR == 1)
             {
-                byte[] binimg = e.FileContent;
                 BitmapImage bInput = new BitmapImage();
                 // SetSource reads the image while the stream is open, so the stream can be
                 // disposed once that call returns.
-                using (MemoryStream ms = new MemoryStream(binimg))
+                using (MemoryStream ms = new MemoryStream(e.FileContent))
                 {
                     bInput.SetSource(ms);
                 }
@@ -327,10 +326,7 @@ namespace SilverlightGadgetFlyout
                 plafinfogrid.Visibility = Visibility.Visible;
                 // The grid gets two columns on the first pair: titles right-aligned in column 0
                 // and values in column 1, one row per pair.
-                ObservableCollection<StructPair> pairobarray = new ObservableCollection<StructPair>();
-                // This replaces the empty collection created above. The loop reads only the
-                // service's list.
-                pairobarray = e.OutListPairs;
+                ObservableCollection<StructPair> pairobarray = e.OutListPairs;
                 
                 for (int i = 0; i < pairobarray.Count; i++)
                 {
@@ -408,7 +404,7 @@ namespace SilverlightGadgetFlyout
                 ws_sidebargadgetssl_newSoapClient proxy = new ws_sidebargadgetssl_newSoapClient();
                 proxy.InnerChannel.OperationTimeout = TimeSpan.FromMilliseconds(10000);
                 proxy.InnerChannel.Faulted += new EventHandler(InnerChannel_Faulted);
-                proxy.rotaCompleted += new EventHandler<rotaCompletedEventArgs>(proxy2_rotaCompleted);
+                proxy.rotaCompleted += new EventHandler<rotaCompletedEventArgs>(Rotas_rotaCompleted);
                 proxy.rotaAsync(strlogin);
 
             }

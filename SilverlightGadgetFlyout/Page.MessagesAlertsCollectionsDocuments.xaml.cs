@@ -46,8 +46,7 @@ namespace SilverlightGadgetFlyout
             {
                 // Only IOException is caught here. Any other exception from the cast or from
                 // reading the fields is not caught by this block.
-                AlertClient objSelected = new AlertClient();
-                objSelected = dgnotificacoes.SelectedItem as AlertClient;
+                AlertClient objSelected = dgnotificacoes.SelectedItem as AlertClient;
                 myid_info = objSelected.IDInfo;
                 myorigem = objSelected.Origem;
             }
@@ -107,8 +106,7 @@ namespace SilverlightGadgetFlyout
             string myorigem = "";
             try
             {
-                AlertClient objSelected = new AlertClient();
-                objSelected = dginfocli.SelectedItem as AlertClient;
+                AlertClient objSelected = dginfocli.SelectedItem as AlertClient;
                 myid_info = objSelected.IDInfo;
                 myorigem = objSelected.Origem;
             }
@@ -218,11 +216,11 @@ namespace SilverlightGadgetFlyout
             else
                 estado = 0;
 
-            ws_sidebargadgetssl_newSoapClient getrecolhasalerta = new ws_sidebargadgetssl_newSoapClient();
-            getrecolhasalerta.getAlertCompleted += new EventHandler<getAlertCompletedEventArgs>(recebealertas_getAlertCompleted);
+            ws_sidebargadgetssl_newSoapClient recebealertas = new ws_sidebargadgetssl_newSoapClient();
+            recebealertas.getAlertCompleted += new EventHandler<getAlertCompletedEventArgs>(recebealertas_getAlertCompleted);
             // The search text is upper-cased before it is sent. The alert and pick-up searches
             // both do this.
-            getrecolhasalerta.getAlertAsync(strlogin, estado, String.Format("{0:yyyy-MM-dd}", data), txtprocuratxtalert.Text.ToUpper());
+            recebealertas.getAlertAsync(strlogin, estado, String.Format("{0:yyyy-MM-dd}", data), txtprocuratxtalert.Text.ToUpper());
         }
 
 
@@ -407,10 +405,9 @@ namespace SilverlightGadgetFlyout
         {
             BusyMensagens.IsBusy = true;
 
-            int index = 0;
             // The alert id is read from the Tag of the clicked image, which the grid template must
             // bind. The trailing 2 is the status value this call sends for "cancel".
-            index = Convert.ToInt32(((Image)sender).Tag);
+            int index = Convert.ToInt32(((Image)sender).Tag);
            
             ws_sidebargadgetssl_newSoapClient cancela_status_alerta = new ws_sidebargadgetssl_newSoapClient();
             cancela_status_alerta.setStatusAlertCompleted += new EventHandler<setStatusAlertCompletedEventArgs>(cancela_status_setStatusAlertCompleted);
@@ -657,7 +654,7 @@ namespace SilverlightGadgetFlyout
             gridhome.Visibility = System.Windows.Visibility.Visible;
         }
 
-        private void puta_lastDocumentsCompleted(object sender, lastDocumentsCompletedEventArgs e)
+        private void Documentos_lastDocumentsCompleted(object sender, lastDocumentsCompletedEventArgs e)
         {
             BusyDocumentos.IsBusy = false;
 
@@ -667,8 +664,6 @@ namespace SilverlightGadgetFlyout
             // other service calls in this file report their status through Result.VALOR instead.
             if (e.Error == null && e.OutPut.VALOR == 1)
             {
-                INVOICE_HEADER objdoc = new INVOICE_HEADER();
-                
                 // A successful call with zero documents is shown the same way as a failed call:
                 // the grid is emptied and the "none found" label is shown.
                 if (e.Result.Count == 0)
@@ -744,16 +739,16 @@ namespace SilverlightGadgetFlyout
                 {
                     BusyDocumentos.IsBusy = true;
 
-                    DateTime Now = DateTime.Today;
+                    DateTime today = DateTime.Today;
                     // Caps the picker at today so a later search cannot pick a future date. The
                     // cap is only set on this default path.
-                    dpdatafact.DisplayDateEnd = new DateTime(Now.Year, Now.Month, Now.Day);
+                    dpdatafact.DisplayDateEnd = new DateTime(today.Year, today.Month, today.Day);
 
                     string myprocurar = txtprocurafact.Text;
                     DateTime mydata = new DateTime(1900, 1, 1);
 
                     ws_sidebargadgetssl_newSoapClient lastdocsget = new ws_sidebargadgetssl_newSoapClient();
-                    lastdocsget.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(puta_lastDocumentsCompleted);
+                    lastdocsget.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(Documentos_lastDocumentsCompleted);
                     lastdocsget.lastDocumentsAsync(strlogin, myprocurar, String.Format("{0:yyyy-MM-dd}", mydata), comboBox1.SelectedValue.ToString());
 
                     // Returning here keeps the default request from also sending the filtered
@@ -772,7 +767,7 @@ namespace SilverlightGadgetFlyout
             { myDATA = new DateTime(((DateTime)dpdatafact.SelectedDate).Year, ((DateTime)dpdatafact.SelectedDate).Month, ((DateTime)dpdatafact.SelectedDate).Day); }
 
             ws_sidebargadgetssl_newSoapClient lastdocsget2 = new ws_sidebargadgetssl_newSoapClient();
-            lastdocsget2.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(puta_lastDocumentsCompleted);
+            lastdocsget2.lastDocumentsCompleted += new EventHandler<lastDocumentsCompletedEventArgs>(Documentos_lastDocumentsCompleted);
             lastdocsget2.lastDocumentsAsync(strlogin, myprocuraDOC, String.Format("{0:yyyy-MM-dd}", myDATA), comboBox1.SelectedValue.ToString());
 
         }
