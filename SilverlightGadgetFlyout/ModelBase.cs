@@ -1,4 +1,4 @@
-// Replacement for the missing base of the view models in Page.ViewModel.xaml.cs, written from their FirePropertyChanged calls.
+// Base of the view models in Page.ViewModel.xaml.cs: raises PropertyChanged for their FirePropertyChanged calls.
 using System.ComponentModel;
 
 namespace SilverlightGadgetFlyout

@@ -1,4 +1,4 @@
-// Replacement for the missing converter of PRODUCT.UTILIZACAO (Page.ProductsCartBonus.xaml.cs), written from its caller and the converters beside it.
+// Converter of PRODUCT.UTILIZACAO for the products grid (Page.ProductsCartBonus.xaml.cs).
 using System;
 using System.Windows.Data;
 using System.Globalization;
